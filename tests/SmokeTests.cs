@@ -1,10 +1,4 @@
 using Xunit;
 
-namespace Tests
-{
-    public class SmokeTests
-    {
-        [Fact]
-        public void Runs() { Assert.True(true); }
-    }
-}
+// The forms under test share one Xvfb display and static state: run the tests one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
