@@ -1,0 +1,5 @@
+// Namespace named by "using CT7.Char_Masks;" in DeviceManagement.2.cs. Nothing in it is used,
+// so it holds no types.
+namespace CT7.Char_Masks
+{
+}
