@@ -212,9 +212,9 @@ namespace CT7
             if (FileDlg.ShowDialog() == DialogResult.OK)
             {
                 m_MeasureFileName = FileDlg.FileName;
-                // The folder is everything before the last backslash, so "C:\Data\Measure.Meas"
-                // gives "C:\Data".
-                m_MeasureFileDirectory = m_MeasureFileName.Substring(0, m_MeasureFileName.LastIndexOf('\\'));
+                // The folder is everything before the last backslash or slash, so
+                // "C:\Data\Measure.Meas" gives "C:\Data".
+                m_MeasureFileDirectory = m_MeasureFileName.Substring(0, m_MeasureFileName.LastIndexOfAny(new char[] { '\\', '/' }));
                 return true;
             }
             else

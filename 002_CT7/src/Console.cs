@@ -836,8 +836,8 @@ namespace CT7
                     if (res == DialogResult.OK)
                     {
                         // Keeps the folder part of the chosen file, everything before the last
-                        // backslash.
-                        defd = m_openFileDialog.FileName.Substring(0, m_openFileDialog.FileName.LastIndexOf('\\'));
+                        // backslash or slash.
+                        defd = m_openFileDialog.FileName.Substring(0, m_openFileDialog.FileName.LastIndexOfAny(new char[] { '\\', '/' }));
                         str = m_openFileDialog.FileName;
                         Registry.SetValue(m_HKEY_CT7, "CT7HelpFile", str);
                         try

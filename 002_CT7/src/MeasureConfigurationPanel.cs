@@ -233,9 +233,9 @@ namespace CT7
             if (DR == DialogResult.OK)
             {
                 m_MeasureConfigurationFileName = m_OpenFileDialog.FileName;
-                // Keeps everything before the last backslash: "C:\Data\MeasureConfig.MeasCfg"
+                // Keeps everything before the last backslash or slash: "C:\Data\MeasureConfig.MeasCfg"
                 // gives "C:\Data".
-                m_MeasureConfigDirectory = m_MeasureConfigurationFileName.Substring(0, m_MeasureConfigurationFileName.LastIndexOf('\\'));
+                m_MeasureConfigDirectory = m_MeasureConfigurationFileName.Substring(0, m_MeasureConfigurationFileName.LastIndexOfAny(new char[] { '\\', '/' }));
                 string FirstLine;
 
                 // The file is opened here only to check the header line. It is read again in full
