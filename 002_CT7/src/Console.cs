@@ -424,6 +424,8 @@ namespace CT7
                     // Pairs with the ReRegisterForFinalize calls on the close paths. The open
                     // stream's finalizer stays off while the port is in use.
                     GC.SuppressFinalize(m_CT7Serial.BaseStream);
+                    // Mono's SerialPort never raises DataReceived: one background reader calls the handler while bytes wait.
+                    if (Type.GetType("Mono.Runtime") != null) { SerialPort port = m_CT7Serial; new Thread(() => { while (port.IsOpen) { try { if (port.BytesToRead > 0) m_CT7Serial_DataReceived(port, null); else Thread.Sleep(5); } catch { Thread.Sleep(5); } } }) { IsBackground = true }.Start(); }
                     m_CT7Opened = true;
                     m_ConnectionTest = 0;
                 }
