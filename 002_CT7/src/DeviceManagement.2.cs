@@ -695,7 +695,7 @@ namespace CT7
 
 
             // This is sent whether or not PreMeasure succeeded.
-            Parameters = "ASIS;0;0;0;0,100\n";
+            Parameters = "ASIS;0;0;0;0;100\n";
             if ((!Console.CT7SendReceive(false, Parameters, out Response)) || (Response != "ASISOK\n"))   // send command to CT7 for making a measurement
             {
                 MessageBox.Show(Console.ResMan().GetString("ErrorWritingParameters"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);

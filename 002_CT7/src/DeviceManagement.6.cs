@@ -59,7 +59,7 @@ namespace CT7
                         m_MeasureFileName = m_MeasureConfig.MeasureConfigList[m_MeasureConfig.MeasureConfigIndex].Name;
                         string ct7_default_directory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\CT7";
                         string ct7_directory = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7Folder", ct7_default_directory ?? "");
-                        m_CT7Folders.Results = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "MesureDirectory", ct7_default_directory + "\\Results");
+                        m_CT7Folders.Results = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "MeasureDirectory", ct7_default_directory + "\\Results");
                         string log_file_path = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7LogFile", "not found");
                         // Registry.GetValue returns null when the key itself is missing, and the
                         // default when only the value is missing. Both mean that no log file was
