@@ -1,6 +1,7 @@
 /*
  * The chip classes ScanDevice builds. Each is an FTDevice; FT_Serial_Chip gives them one memory
- * layout: word 0 device control, 1 VID, 2 PID, 3 USB version, 4 USB config, 7 to 9 the pointers of
+ * layout: word 0 device control, 1 VID, 2 PID, 3 USB version, 4 USB config, 6 the EEPROM type that
+ * getEEPROMSize reads first, 7 to 9 the pointers of
  * the manufacturer, product and serial strings, the strings from word 0x0A, and the checksum in
  * ChecksumLocation. Chips with power delivery keep its settings from word 128 on.
  */
@@ -20,7 +21,7 @@ namespace FenvaNix
         {
             Chip_Details.Type = type;
             XML_Parse = null;
-            NewFTDevice(d2xx, locID, 0);
+            NewFTDevice(d2xx, locID, 6);
         }
 
         public FT_Serial_Chip(FT260_NET.FTDI ft260, uint locID, string path, string type)
@@ -62,6 +63,7 @@ namespace FenvaNix
             data[2] = Convert.ToUInt16(USB_Device_Descriptor.idProduct, 16);
             data[3] = (ushort)(USB_Device_Descriptor.bcdUSB == "USB 1.1" ? 0x0110 : 0x0200);
             SetUSBConfig(ref data[4]);
+            data[6] = (ushort)EEPROMType;
             int addr = 0x0A;
             SetStringDescriptor(USB_String_Descriptors.Manufacturer, ref data, ref addr, 7, false);
             SetStringDescriptor(USB_String_Descriptors.Product_Description, ref data, ref addr, 8, false);

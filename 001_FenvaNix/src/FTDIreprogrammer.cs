@@ -333,7 +333,8 @@ namespace FenvaNix
         {
             lbl_Status.Text = Panels.sStatus_Opening_Template;
             XmlDocument doc = new XmlDocument();
-            doc.Load(path);
+            // The saved text declares the utf-16 of GenerateXML's StringWriter, so it is read as text.
+            doc.LoadXml(File.ReadAllText(path));
             XmlNode type = doc.SelectSingleNode("/*/Chip_Details/Type");
             Type chip = typeof(FTDevice).Assembly.GetTypes().FirstOrDefault(t => t.IsSubclassOf(typeof(FTDevice)) && t.GetCustomAttributes(typeof(XmlRootAttribute), false).Length > 0
                 && ((XmlRootAttribute)t.GetCustomAttributes(typeof(XmlRootAttribute), false)[0]).ElementName == doc.DocumentElement.Name

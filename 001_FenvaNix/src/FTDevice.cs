@@ -1496,7 +1496,7 @@ namespace FenvaNix
             serno ^= hcode;
             // A non-negative value has at most six base-36 digits because 36^6 exceeds 2^31, which
             // gives at most eight characters with a two-letter prefix.
-            snBase = ConvertToBase((int)serno, 36);
+            snBase = ConvertToBase((int)(serno & 0x7FFFFFFF), 36);
             snBase = retVal + snBase;
             return snBase;
         }

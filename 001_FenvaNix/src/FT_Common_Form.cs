@@ -36,7 +36,7 @@ namespace FenvaNix
 
         protected void TextBox(TextBox t, EventHandler handler, KeyPressEventHandler keyPress)
         {
-            t.Leave += handler;
+            t.TextChanged += handler;
             if (keyPress != null)
                 t.KeyPress += keyPress;
         }
