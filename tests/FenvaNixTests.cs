@@ -59,6 +59,17 @@ public class FenvaNixTests
         Assert.Equal(ft.USB_String_Descriptors.Manufacturer, f.tb_String_Desc_Manufacturer_Desc.Text);
     }
 
+    // Clicks a programForm button with only the given device's node checked, as a user would.
+    static void Click(FTDIreprogrammer f, FTDevice ft, string button)
+    {
+        Form p = f.ShowProgramForm(false);
+        TreeView tv = (TreeView)p.Controls.Find("tv_DeviceTree", true)[0];
+        foreach (TreeNode n in tv.Nodes)
+            n.Checked = f.deviceList[n.Index] == ft;
+        ((Button)p.Controls.Find(button, true)[0]).PerformClick();
+        p.Close();
+    }
+
     [Fact]
     public void Edit_program_and_rescan_reads_back_the_edit_then_erase_blanks_it()
     {
@@ -66,7 +77,7 @@ public class FenvaNixTests
         FTDevice ft = Select(f, "FT232H");
         f.tb_String_Desc_Product_Desc.Text = "Edited board";
         f.nud_Config_MaxPower.Value = 300;
-        Assert.Equal(0, new ScanDevice().ProgramDevice(ft));
+        Click(f, ft, "btProgram");
 
         f.Scan();
         ft = Select(f, "FT232H");
@@ -74,8 +85,7 @@ public class FenvaNixTests
         Assert.Equal("Edited board", ft.USB_String_Descriptors.Product_Description);
         Assert.Equal(300u, ft.USB_Config_Descriptor.MaxPower);
 
-        Assert.True(new ScanDevice().EraseDevice(ft));
-        f.reScanDevice();
+        Click(f, ft, "btErase");
         Assert.True(Select(f, "FT232H").EEPROMBlank);
     }
 
@@ -105,7 +115,7 @@ public class FenvaNixTests
         Assert.Equal(ft.Power_Delivery.Timer.srt, pd.tb_timer_srt.Text);
         pd.tb_timer_srt.Text = "99";
         Assert.Equal("99", ft.Power_Delivery.Timer.srt);
-        Assert.Equal(0, new ScanDevice().ProgramDevice(ft));
+        Click(f, ft, "btProgram");
 
         f.Scan();
         Assert.Equal("99", ((FT_PD_Chip)Select(f, "FT232HP")).Power_Delivery.Timer.srt);

@@ -72,7 +72,7 @@ namespace FenvaNix
             file.DropDownItems.Add("&Open Template...", null, (s, e) => OpenTemplate());
             file.DropDownItems.Add("E&xit", null, (s, e) => Close());
             ToolStripMenuItem device = new ToolStripMenuItem("&Devices");
-            device.DropDownItems.Add("&Program / Erase / Cycle...", null, (s, e) => ShowProgramForm());
+            device.DropDownItems.Add("&Program / Erase / Cycle...", null, (s, e) => ShowProgramForm(true));
             device.DropDownItems.Add("&Apply Template to All Devices", null, (s, e) => ApplyTemplate());
             menu.Items.Add(file);
             menu.Items.Add(device);
@@ -284,16 +284,21 @@ namespace FenvaNix
             currentDevice.isEdited = true;
         }
 
-        void ShowProgramForm()
+        /// <summary>Job 3: program, erase or cycle the scanned chips.</summary>
+        public Form ShowProgramForm(bool modal)
         {
             if (!deviceList.Any(d => !d.isTemplate))
             {
                 SafeMessageBox.Show(Panels.sStatus_No_Device, Panels.sMsgBoxTitle_No_Device, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
+                return null;
             }
             programForm f = new programForm();
             f.setup(deviceList, this, new ScanDevice());
-            f.ShowDialog(this);
+            if (modal)
+                f.ShowDialog(this);
+            else
+                f.Show(this);
+            return f;
         }
 
         /// <summary>Job 4: save the selected device as an XML template.</summary>
