@@ -274,5 +274,176 @@ namespace CT7
         }
 
         #endregion
+
+        #region Charts and precision
+
+        /// <summary>
+        /// Precision of the measurement: the R and D repeat counts (columns 9 and col_DMC) of all
+        /// channels, written to the device at once. The chosen button is highlighted.
+        /// </summary>
+        private void m_SetPrecisionRepeat(int count, Button chosen)
+        {
+            for (int i = 0; i < 7; i++)
+            {
+                ChannelParametersDGV.Rows[i].Cells[9].Value = count.ToString();
+                ChannelParametersDGV.Rows[i].Cells[col_DMC].Value = count.ToString();
+            }
+
+            if (!(SetColumnOfParams("WRMC", 9) && SetColumnOfParams("WDMC", col_DMC)))
+            {
+                MessageBox.Show(Console.ResMan().GetString("ErrorWritingParameters"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            m_PrecisionLowBtn.BackColor = System.Drawing.SystemColors.ButtonFace;
+            m_PrecisionMidBtn.BackColor = System.Drawing.SystemColors.ButtonFace;
+            m_PrecisionHighBtn.BackColor = System.Drawing.SystemColors.ButtonFace;
+            chosen.BackColor = System.Drawing.Color.LightGreen;
+        }
+
+        private void m_PrecisionLowBtn_Click(object sender, EventArgs e)
+        {
+            m_SetPrecisionRepeat(1, m_PrecisionLowBtn);
+        }
+
+        private void m_PrecisionMidBtn_Click(object sender, EventArgs e)
+        {
+            m_SetPrecisionRepeat(4, m_PrecisionMidBtn);
+        }
+
+        private void m_PrecisionHighBtn_Click(object sender, EventArgs e)
+        {
+            m_SetPrecisionRepeat(16, m_PrecisionHighBtn);
+        }
+
+        /// <summary>
+        /// Opens the reflection and dust charts of the results grid.
+        /// </summary>
+        private void m_MultiChartBtn_Click(object sender, EventArgs e)
+        {
+            m_MgntPanelChartBtn_Click(null, null);
+        }
+
+        private void m_ReloadMultiChartBtn1_Click(object sender, EventArgs e)
+        {
+            RefreshChartsForSelectedData();
+        }
+
+        #endregion
+
+        #region Hardware and control
+
+        /// <summary>
+        /// Analog power on: IO bits 1 and 5 (the analog +5/-5V supply that VerifySupplyVoltages
+        /// checks) are set in the IO word and the word is sent.
+        /// </summary>
+        private void m_APowerONBtn_Click(object sender, EventArgs e)
+        {
+            m_IO16ListBox.SetItemChecked(1, true);
+            m_IO16ListBox.SetItemChecked(5, true);
+            m_IO16SendBtn_Click(null, null);
+        }
+
+        private void m_APowerOFFBtn_Click(object sender, EventArgs e)
+        {
+            m_IO16ListBox.SetItemChecked(1, false);
+            m_IO16ListBox.SetItemChecked(5, false);
+            m_IO16SendBtn_Click(null, null);
+        }
+
+        private void m_TestPowerBtn_Click(object sender, EventArgs e)
+        {
+            VerifySupplyVoltages(true);
+        }
+
+        private void m_LastCalibrBtn_Click_1(object sender, EventArgs e)
+        {
+            m_getCalibdates_Click(null, null);
+        }
+
+        private void m_BeepToggleBtn_Click(object sender, EventArgs e)
+        {
+            m_BeepBtn_Click(null, null);
+        }
+
+        /// <summary>
+        /// Reads "GCT7;type;battery;variant" into m_CT7Params and Console, and shows it.
+        /// </summary>
+        private void m_GetCT7typeBtn_Click(object sender, EventArgs e)
+        {
+            char[] Delimiters = new char[] { ';', '\n' };
+            string response;
+            if (!Console.CT7SendReceive(false, "GCT7\n", out response))
+            {
+                MessageBox.Show(Console.ResMan().GetString("ErrorReadingParameters"), Console.ResMan().GetString("Error"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            string[] Parameters = response.Split(Delimiters);
+            if (Parameters[0] != "GCT7" || Parameters.Length < 4)
+            {
+                MessageBox.Show(Console.ResMan().GetString("ErrorReadingParameters"), Console.ResMan().GetString("Error"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            try
+            {
+                m_CT7Params.CT7type = Convert.ToInt16(Parameters[1]);
+                m_CT7Params.CT7battery = Convert.ToInt16(Parameters[2]);
+                m_CT7Params.CT7variant = Convert.ToInt16(Parameters[3]);
+            }
+            catch
+            {
+                MessageBox.Show(Console.ResMan().GetString("ErrorReadingParameters"), Console.ResMan().GetString("Error"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Console.CT7type = m_CT7Params.CT7type;
+
+            m_BattChemLbl.Text = "Type " + m_CT7Params.CT7type.ToString() + "  Battery " + m_CT7Params.CT7battery.ToString()
+                + "  Variant " + m_CT7Params.CT7variant.ToString();
+        }
+
+        /// <summary>
+        /// Keeps the first I-LED checkbox in step with this one; its handler sends SILD.
+        /// </summary>
+        private void m_ILEDChBox2_CheckedChanged(object sender, EventArgs e)
+        {
+            m_ILEDbox.Checked = m_ILEDChBox2.Checked;
+        }
+
+        /// <summary>
+        /// Checks the sine fit on a known sine: generates one, analyses it, regenerates the fit
+        /// and shows the fitted values and the fit error as the raw readout does.
+        /// </summary>
+        private void mtestSinusBtn_Click(object sender, EventArgs e)
+        {
+            double[] sine = new double[4801];
+            double[] fit = new double[4801];
+            double m_ampl, m_bias, m_phase, m_error;
+            int n = 49;
+
+            sinus_generate(sine, 1000, 100, 1.0, 0, n);
+            sinus_analyse(sine, out m_ampl, out m_bias, out m_phase, out m_error, n);
+            sinus_generate(fit, m_ampl, m_bias, m_phase, m_error, n);
+            m_error = sinus_compare(sine, fit, n);
+
+            m_sin_Ampl.Text = m_ampl.ToString("0.0");
+            m_sin_Bias.Text = m_bias.ToString("0.0");
+            m_sin_Phase.Text = m_phase.ToString("0.00");
+            m_phase_i_deg_LBL.Text = "(i= " + Math.Floor(m_phase).ToString("0.") + " theta= "
+                + ((m_phase - Math.Floor(m_phase)) * 360 / (2 * Math.PI)).ToString("0.00")
+                + "° )";
+            m_sin_RMS.Text = m_error.ToString("0.000");
+        }
+
+        private void m_GPIO_11_R_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        #endregion
     }
 }
