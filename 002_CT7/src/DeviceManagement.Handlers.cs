@@ -445,5 +445,214 @@ namespace CT7
         }
 
         #endregion
+
+        #region GPIO and I2C
+
+        // No serial command of the CT7 protocol that the console speaks reads or writes the DSP
+        // GPIO pins or the I2C bus (RIOP/WIOP serve the 16 bit IO word of m_IO16ListBox), so these
+        // buttons send nothing.
+        private void m_GPIOREADBtn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void m_GPIOSendBtn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void m_readI2CBtn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void m_writeI2CBtn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void m_ReadRhBtn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Takes the address of the chosen known I2C device (the first word of its entry) as the
+        /// address to read and write.
+        /// </summary>
+        private void m_useI2CpreBtn_Click(object sender, EventArgs e)
+        {
+            if (m_knownI2C_CBox.SelectedIndex < 0)
+                return;
+
+            string[] words = m_knownI2C_CBox.Text.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length > 0)
+                m_I2CAddressBox.Text = words[0];
+        }
+
+        #endregion
+
+        #region Sphere
+
+        private void m_ShowSpherePanelBtn_Click(object sender, EventArgs e)
+        {
+            m_SpherePanel.Visible = true;
+            m_SpherePanel.BringToFront();
+        }
+
+        private void m_SpherePanelHideBtn_Click(object sender, EventArgs e)
+        {
+            m_SpherePanel.Visible = false;
+        }
+
+        private void m_sphere_MouseMove(object sender, MouseEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Shows the names of the checked detectors.
+        /// </summary>
+        private void m_SphereDetBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string names = "";
+            foreach (object item in m_SphereDetBox.CheckedItems)
+                names += item.ToString() + " ";
+            m_SphereDetNamesLbl.Text = names;
+        }
+
+        /// <summary>
+        /// Builds the sphere pairs: every checked reference detector with every checked signal
+        /// detector other than itself (8 detectors give at most the 56 pairs of m_CT7Sphere).
+        /// </summary>
+        private void m_SetSphereBtn_Click(object sender, EventArgs e)
+        {
+            int count = 0;
+            foreach (int r in m_SphereRefBox.CheckedIndices)
+            {
+                foreach (int s in m_SphereSigBox.CheckedIndices)
+                {
+                    if (r == s || count >= m_CT7Sphere.Pair.Length)
+                        continue;
+                    SpherePair pair = m_CT7Sphere.Pair[count];
+                    pair.Index = count;
+                    pair.IdxR = r;
+                    pair.IdxS = s;
+                    pair.Name = m_SphereRefBox.Items[r].ToString() + "/" + m_SphereSigBox.Items[s].ToString();
+                    pair.ChartName = "Sphere " + pair.Name;
+                    pair.ChartDrawFlag = true;
+                    count++;
+                }
+            }
+            m_CT7Sphere.count = count;
+            m_SphereUpdateListBtn_Click(null, null);
+        }
+
+        /// <summary>
+        /// Lists the sphere pairs and the open chart windows.
+        /// </summary>
+        private void m_SphereUpdateListBtn_Click(object sender, EventArgs e)
+        {
+            m_ChartListChkdBox.Items.Clear();
+            for (int i = 0; i < m_CT7Sphere.count; i++)
+                m_ChartListChkdBox.Items.Add(m_CT7Sphere.Pair[i].ChartName, m_CT7Sphere.Pair[i].ChartDrawFlag);
+
+            m_GraphListChkdBox.Items.Clear();
+            foreach (Form2 chart in ChartData)
+                if (chart != null && !chart.IsDisposed)
+                    m_GraphListChkdBox.Items.Add(chart.FileName ?? chart.Text, chart.Visible);
+            foreach (Form2 chart in ChartDataD)
+                if (chart != null && !chart.IsDisposed)
+                    m_GraphListChkdBox.Items.Add(chart.FileName ?? chart.Text, chart.Visible);
+        }
+
+        private void m_SphereCreateChartsBtn_Click(object sender, EventArgs e)
+        {
+            m_MgntPanelChartBtn_Click(null, null);
+            m_SphereUpdateListBtn_Click(null, null);
+        }
+
+        private void m_SphereShowChartsBtn_Click(object sender, EventArgs e)
+        {
+            foreach (Form2 chart in ChartData)
+                if (chart != null && !chart.IsDisposed)
+                {
+                    chart.Show();
+                    chart.WindowState = FormWindowState.Normal;
+                    chart.BringToFront();
+                }
+            foreach (Form2 chart in ChartDataD)
+                if (chart != null && !chart.IsDisposed)
+                {
+                    chart.Show();
+                    chart.WindowState = FormWindowState.Normal;
+                    chart.BringToFront();
+                }
+            m_SphereUpdateListBtn_Click(null, null);
+        }
+
+        private void m_SphereHideChartsBtn_Click(object sender, EventArgs e)
+        {
+            foreach (Form2 chart in ChartData)
+                if (chart != null && !chart.IsDisposed)
+                    chart.Hide();
+            foreach (Form2 chart in ChartDataD)
+                if (chart != null && !chart.IsDisposed)
+                    chart.Hide();
+            m_SphereUpdateListBtn_Click(null, null);
+        }
+
+        private void m_SphereDeleteChartsBtn_Click(object sender, EventArgs e)
+        {
+            m_DeleteChartBtn_Click(null, null);
+            m_SphereUpdateListBtn_Click(null, null);
+        }
+
+        private void m_ReloadChartsBtn_Click(object sender, EventArgs e)
+        {
+            RefreshChartsForSelectedData();
+        }
+
+        /// <summary>
+        /// Applies the shift and scale a, b and the Y range to every open chart.
+        /// </summary>
+        private void ApplySphereChartsParams_Btn_Click(object sender, EventArgs e)
+        {
+            foreach (Form2 chart in ChartData)
+                if (chart != null && !chart.IsDisposed)
+                    chart.SetParams(a_numUpDown.Value, b_numUpDown.Value, Ymax_numUpDown.Value, Ymin_numUpDown.Value);
+            foreach (Form2 chart in ChartDataD)
+                if (chart != null && !chart.IsDisposed)
+                    chart.SetParams(a_numUpDown.Value, b_numUpDown.Value, Ymax_numUpDown.Value, Ymin_numUpDown.Value);
+        }
+
+        private void m_SphereHelp_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Sphere:\n\n"
+                + "Check the reference and signal detectors, then Set builds the detector pairs.\n"
+                + "Create opens the reflection and dust charts of the results, Show / Hide shows or hides them,\n"
+                + "Delete closes them and Reload redraws them from the results grid.\n"
+                + "Apply sets the chart shift and scale (a, b) and the Y range (Ymax, Ymin).\n"
+                + "Calibrate runs the calibration; Reset sets the calibration factors of all pairs back to their start value.",
+                "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void m_CalibrationStyleCBX_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void m_CalibrateSphereBtn_Click(object sender, EventArgs e)
+        {
+            m_CalibrationBtn_Click(null, null);
+        }
+
+        private void m_CalibrateSphereResetBtn_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < m_CT7Sphere.Pair.Length; i++)
+                m_CT7Sphere.Pair[i].SphereCalVector = new SpherePair().SphereCalVector;
+        }
+
+        #endregion
     }
 }
