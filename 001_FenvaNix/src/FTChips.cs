@@ -141,6 +141,12 @@ namespace FenvaNix
             return data;
         }
 
+        public override bool ApplyTemplate(Object ft)
+        {
+            FT_PD_Chip pd = ft as FT_PD_Chip;
+            return base.ApplyTemplate(ft) && Power_Delivery.ApplyTemplate(pd.Power_Delivery);
+        }
+
         public override void LoadDevice(FTDIreprogrammer form)
         {
             base.LoadDevice(form);
