@@ -676,7 +676,7 @@ namespace CT7
         0,
         0,
         0});
-            this.m_StopNumbX.ValueChanged += new System.EventHandler(this.m_StopNumbX_ValueChanged_1);
+            this.m_StopNumbX.ValueChanged += new System.EventHandler(this.m_StopNumbX_ValueChanged);
             // 
             // m_StartNumbX
             // 

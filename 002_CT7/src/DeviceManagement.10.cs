@@ -144,7 +144,7 @@ namespace CT7
                 chartMain.ChartAreas.Add(chartArea1);
                 // The title joins the serial and the date with no separator before "date_", giving
                 // the form "<serial>date_yy-MM-dd".
-                string chartTitle = m_CT7Params.CT7Serial + "date_" + DateTime.Today.ToString("yy-MM-dd");
+                string chartTitle = m_CT7Params.CT7Serial + "date_" + System.DateTime.Today.ToString("yy-MM-dd");
                 chartMain.Titles.Add(new System.Windows.Forms.DataVisualization.Charting.Title(chartTitle, Docking.Top, new Font("Verdana", 10, FontStyle.Bold), Color.DarkBlue));
                 legend1.Name = "Legend1";
                 chartMain.Legends.Add(legend1);

@@ -894,7 +894,7 @@ namespace CT7
 
 
             // The PC's local time is copied into the fields, which SetCT7Time then reads.
-            NowPCtime = DateTime.Now;
+            NowPCtime = System.DateTime.Now;
 
             m_TimeYearNum.Value = NowPCtime.Year;
             m_TimeMonthNum.Value = NowPCtime.Month;
@@ -1016,7 +1016,7 @@ namespace CT7
                         // The date text starts after the four-character "GTIM" prefix and is
                         // col_DMC characters long. DateTime.Parse reads it with the current
                         // culture.
-                        NowDSPtime = DateTime.Parse(Response.Substring(4, col_DMC));
+                        NowDSPtime = System.DateTime.Parse(Response.Substring(4, col_DMC));
                     }
                     catch
                     {

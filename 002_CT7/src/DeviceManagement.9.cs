@@ -548,7 +548,7 @@ namespace CT7
                     try
                     {
                         string DateTimeString = str[0];
-                        t0 = DateTime.ParseExact(DateTimeString, "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                        t0 = System.DateTime.ParseExact(DateTimeString, "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                         time = t0.Ticks * 1.0e-9;
                     }
                     catch { }
