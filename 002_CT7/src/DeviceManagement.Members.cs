@@ -36,6 +36,8 @@ namespace CT7
         {
             m_MeasureConfig = MeasureConfig;
             InitializeComponent();
+            ChannelParametersDGV.Rows.Add(7);     // one row a channel
+            m_ChannelNameDGV.Rows.Add(7);
             m_CT7DSPProgramDirectory = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7UpdateFolder", "");
         }
 

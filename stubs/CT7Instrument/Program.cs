@@ -23,16 +23,18 @@ namespace CT7Instrument
         static int m_Upload = 0;          // 0 none, 1 DSP (PCUP), 2 display (PCOL)
         static DateTime m_Start = DateTime.Now;
         static Random m_Rnd = new Random();
-        static Stream m_Port;
+        static Stream m_Port, m_Out;   // one stream a direction: a read-write FileStream on a terminal sends what it read back
 
         static int Main(string[] args)
         {
             string link = args.Length > 0 ? args[0] : "/tmp/ttyCT7";
+            File.Delete(link); File.Delete(link + ".peer");   // links left by a stand-in that was killed
             Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0,link=" + link + " pty,raw,echo=0,link=" + link + ".peer") { UseShellExecute = false });
             while (!File.Exists(link + ".peer")) Thread.Sleep(50);
             Factory();
             m_Eeprom = Copy(m_Params);
-            m_Port = new FileStream(link + ".peer", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            m_Port = new FileStream(link + ".peer", FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            m_Out = new FileStream(link + ".peer", FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
             System.Console.WriteLine("CT7 stand-in serving " + link);
             StringBuilder line = new StringBuilder();
             while (!socat.HasExited)
@@ -53,6 +55,10 @@ namespace CT7Instrument
             m_Params["MIR"] = Fill(Channels, i => (1000 + 100 * i).ToString());
             m_Params["MOD"] = Fill(2 * Channels, i => (i % 2).ToString());
             m_Params["PCS"] = Fill(Channels, i => (i + 1).ToString());
+            foreach (string k in new[] { "CAL", "TCA", "TDC", "DTC", "DNO" }) m_Params[k] = Fill(Channels, i => "1." + i);
+            foreach (string k in new[] { "GRR", "GRS", "GDR", "GDS", "IRR", "IRS", "IDR", "IDS", "RMC", "DMC", "LCU" }) m_Params[k] = Fill(Channels, i => (2 + i).ToString());
+            m_Params["LLA"] = Fill(Channels, i => (400 + 50 * i).ToString());
+            m_Params["LIX"] = Fill(Channels, i => i.ToString());
             m_Params["IOP"] = new[] { "0" };
             m_Params["SLM"] = new[] { "0" };
             m_Params["CDT"] = new[] { DateTime.Now.ToString("yyyy-MM-dd"), DateTime.Now.ToString("yyyy-MM-dd") };
@@ -67,7 +73,7 @@ namespace CT7Instrument
             return c;
         }
 
-        static void Send(string s) { byte[] b = Encoding.ASCII.GetBytes(s); m_Port.Write(b, 0, b.Length); m_Port.Flush(); }
+        static void Send(string s) { byte[] b = Encoding.ASCII.GetBytes(s); m_Out.Write(b, 0, b.Length); m_Out.Flush(); }
 
         // A value that drifts with time, as a live reading does.
         static string Live(double basev, double amp, int k)
