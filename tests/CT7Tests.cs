@@ -11,6 +11,7 @@ using Xunit;
 public class CT7Connection : IDisposable
 {
     const string Link = "/tmp/ttyCT7test";
+    public const string Folder = "/tmp/ct7test";
     readonly Process m_Instrument;
     readonly CT7.Console m_Console;
 
@@ -20,6 +21,10 @@ public class CT7Connection : IDisposable
         m_Instrument = Process.Start(new ProcessStartInfo("mono", exe + " " + Link) { UseShellExecute = false, RedirectStandardOutput = true });
         m_Instrument.StandardOutput.ReadLine();
         Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ComPortName", Link);
+        if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
+        Directory.CreateDirectory(Folder);
+        Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ResultFile", Folder + "/Measure.Meas");
+        Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ResultsFolder", Folder);
         m_Console = new CT7.Console();
         m_Console.Show();
         for (int i = 0; i < 200 && !CT7.Console.CT7Connected; i++) { Application.DoEvents(); Thread.Sleep(50); }
@@ -44,6 +49,24 @@ public class CT7Tests : IClassFixture<CT7Connection>
     static object Call(object o, string name, params object[] args)
     {
         return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+    }
+
+    // Runs a step that opens modal dialogs and answers each with its default button (OK, Open).
+    static void Answering(Action step)
+    {
+        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
+        t.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.Modal) { if (f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.DialogResult = DialogResult.OK; return; }
+        };
+        t.Start();
+        try { step(); } finally { t.Dispose(); }
+    }
+
+    static void Pump(int ms)
+    {
+        for (int i = 0; i < ms / 20; i++) { Application.DoEvents(); Thread.Sleep(20); }
     }
 
     [Fact]
@@ -80,5 +103,64 @@ public class CT7Tests : IClassFixture<CT7Connection>
         int rows = results.Rows.Count;
         Assert.True((bool)Call(dm, "Measure", 0, false));
         Assert.Equal(rows + 1, results.Rows.Count);
+    }
+
+    [Fact]
+    public void A_continuous_measurement_adds_a_row_each_period_until_stopped()
+    {
+        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        DataGridView results = (DataGridView)Get(dm, "MeasureDGV");
+        ((ComboBox)Get(dm, "m_PeriodSelect")).SelectedIndex = 11;   // 0.5 s
+        int rows = results.Rows.Count;
+        Call(dm, "m_ContinousMeasure_Click", null, EventArgs.Empty);
+        Pump(3000);
+        Call(dm, "m_ContinousMeasure_Click", null, EventArgs.Empty);
+        int stopped = results.Rows.Count;
+        Assert.True(stopped >= rows + 2, "rows " + rows + " -> " + stopped);
+        Pump(1500);
+        Assert.Equal(stopped, results.Rows.Count);
+    }
+
+    [Fact]
+    public void The_clock_set_on_the_instrument_is_read_back()
+    {
+        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        Call(dm, "mGetCT7TimeBtn_Click", null, EventArgs.Empty);
+        ((NumericUpDown)Get(dm, "m_TimeYearNum")).Value = 2030;
+        ((NumericUpDown)Get(dm, "m_TimeMonthNum")).Value = 5;
+        Call(dm, "m_SetTime_Click", null, EventArgs.Empty);
+        ((NumericUpDown)Get(dm, "m_TimeYearNum")).Value = 2026;
+        Call(dm, "mGetCT7TimeBtn_Click", null, EventArgs.Empty);
+        Assert.Equal(2030m, ((NumericUpDown)Get(dm, "m_TimeYearNum")).Value);
+        Assert.Equal(5m, ((NumericUpDown)Get(dm, "m_TimeMonthNum")).Value);
+    }
+
+    [Fact]
+    public void The_status_window_shows_what_the_instrument_reports()
+    {
+        using (CT7.CT7Status status = new CT7.CT7Status())
+        {
+            status.Show();
+            string text = ((TextBox)Get(status, "m_StatusBox")).Text;
+            Assert.Contains("VBAT: VBAT;", text);
+            Assert.DoesNotContain(": -", text);
+        }
+    }
+
+    [Fact]
+    public void Measures_saved_to_a_new_measure_file_are_shown_again_when_it_is_opened()
+    {
+        object data = Get(typeof(CT7.Console), "m_DataManagement");
+        DataGridView grid = (DataGridView)Get(data, "m_DataDGV");
+        grid.Rows.Clear();
+        int r = grid.Rows.Add();
+        grid.Rows[r].Cells["DateTime"].Value = "2026-12-24 10:20:30";
+        grid.Rows[r].Cells["R2"].Value = "41.5";
+        Answering(() => Call(data, "m_SaveBtn_Click", null, EventArgs.Empty));
+        Assert.True(File.Exists(CT7Connection.Folder + "/Measure.Meas"));
+        grid.Rows.Clear();
+        Answering(() => Call(data, "m_OpenBtn_Click", null, EventArgs.Empty));
+        Assert.Equal("2026-12-24 10:20:30", grid.Rows[0].Cells["DateTime"].Value);
+        Assert.Equal("41.5", grid.Rows[0].Cells["R2"].Value);
     }
 }
