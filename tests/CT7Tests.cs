@@ -163,4 +163,34 @@ public class CT7Tests : IClassFixture<CT7Connection>
         Assert.Equal("2026-12-24 10:20:30", grid.Rows[0].Cells["DateTime"].Value);
         Assert.Equal("41.5", grid.Rows[0].Cells["R2"].Value);
     }
+
+    [Fact]
+    public void A_reference_calibration_lists_each_step_and_marks_itself_done()
+    {
+        using (CT7.Calibration calibration = new CT7.Calibration())
+        {
+            calibration.Show();
+            Answering(() => Call(calibration, "m_StartCalibration_Click", null, EventArgs.Empty));
+            Assert.True(CT7.Console.m_CalibrationRDone);
+            Assert.True(((DataGridView)Get(calibration, "m_CalibDGV")).Rows.Count > 1);
+        }
+    }
+
+    [Fact]
+    public void A_day_picked_in_the_date_selector_leaves_only_its_measures_visible()
+    {
+        object data = Get(typeof(CT7.Console), "m_DataManagement");
+        DataGridView grid = (DataGridView)Get(data, "m_DataDGV");
+        grid.Rows.Clear();
+        grid.Rows.Add("2026-12-20 08:00:00");
+        grid.Rows.Add("2026-12-22 09:00:00");
+        Call(Get(typeof(CT7.Console), "m_Console"), "m_DataManagementBtn_Click", null, EventArgs.Empty);
+        Call(data, "m_DateBtn_Click", null, EventArgs.Empty);
+        CT7.DateSelector selector = (CT7.DateSelector)Get(data, "m_DateSelector");
+        Assert.Equal(new DateTime(2026, 12, 22), selector.SelectedDate);
+        selector.SelectedDate = new DateTime(2026, 12, 20);
+        Call(selector, "m_AcceptBtn_Click", null, EventArgs.Empty);
+        Assert.True(grid.Rows[0].Visible);
+        Assert.False(grid.Rows[1].Visible);
+    }
 }
