@@ -25,6 +25,7 @@ public class CT7Connection : IDisposable
         Directory.CreateDirectory(Folder);
         Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ResultFile", Folder + "/Measure.Meas");
         Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ResultsFolder", Folder);
+        Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7UpdateFolder", Folder);
         m_Console = new CT7.Console();
         m_Console.Show();
         for (int i = 0; i < 200 && !CT7.Console.CT7Connected; i++) { Application.DoEvents(); Thread.Sleep(50); }
@@ -192,5 +193,30 @@ public class CT7Tests : IClassFixture<CT7Connection>
         Call(selector, "m_AcceptBtn_Click", null, EventArgs.Empty);
         Assert.True(grid.Rows[0].Visible);
         Assert.False(grid.Rows[1].Visible);
+    }
+
+    [Fact]
+    public void The_raw_data_of_all_LEDs_is_drawn_in_graph_windows()
+    {
+        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        Answering(() => Call(dm, "m_RAWallLEDcharts_Click", null, EventArgs.Empty));
+        int graphs = 0;
+        foreach (Form f in Application.OpenForms)
+            if (f is CT7.GraphPop && f.Visible) graphs++;
+        Assert.True(graphs > 0);
+    }
+
+    [Fact]
+    public void A_firmware_file_is_uploaded_block_by_block_to_its_end()
+    {
+        File.WriteAllBytes(CT7Connection.Folder + "/CT7_DSP.BIN", new byte[1000]);
+        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        Answering(() => Call(dm, "m_UpdateCT7Soft_Click", null, EventArgs.Empty));
+        ProgressBar progress = (ProgressBar)Get(dm, "m_ProgressBar");
+        Assert.Equal(1000, progress.Maximum);
+        Assert.Equal(1000, progress.Value);
+        // the instrument restarts after an update, and the console opens its port again
+        Answering(() => { for (int i = 0; i < 100 && !CT7.Console.CT7Connected; i++) Pump(100); });
+        Assert.True(CT7.Console.CT7Connected);
     }
 }

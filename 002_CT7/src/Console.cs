@@ -148,7 +148,7 @@ namespace CT7
         /// the old port if there is one, then builds a fresh one at 115200 baud, 8N1, and restarts
         /// the connection timer.
         /// </summary>
-        private void m_CT7Serial_Disposed(object sender, EventArgs e)
+        internal void m_CT7Serial_Disposed(object sender, EventArgs e)
         {
             if (m_CT7Serial != null)
             {
@@ -622,6 +622,8 @@ namespace CT7
                     try
                     {
                         m_CT7Serial.Dispose();
+                        // Mono's SerialPort raises no Disposed event: the handler is called here.
+                        if (Type.GetType("Mono.Runtime") != null) m_Console.m_CT7Serial_Disposed(m_CT7Serial, null);
                     }
                     catch
                     {
@@ -683,6 +685,8 @@ namespace CT7
             if (m_CT7Serial != null)
             {
                 m_CT7Serial.Dispose();
+                // Mono's SerialPort raises no Disposed event: the handler is called here.
+                if (Type.GetType("Mono.Runtime") != null) m_CT7Serial_Disposed(m_CT7Serial, null);
             }
             else
             {

@@ -578,12 +578,12 @@ namespace CT7
             //allow for 32M PCs
             System.Threading.Thread.Sleep(500);
             m_CT7DSPProgramFileName = m_OpenFileDialog.FileName;
-            // The folder is taken up to the last backslash so the next dialog opens there again.
+            // The folder is taken up to the last backslash or slash so the next dialog opens there again.
             // It is also written to the registry after a successful upload.
-            m_CT7DSPProgramDirectory = m_CT7DSPProgramFileName.Substring(0, m_CT7DSPProgramFileName.LastIndexOf('\\'));
+            m_CT7DSPProgramDirectory = m_CT7DSPProgramFileName.Substring(0, m_CT7DSPProgramFileName.LastIndexOfAny(new char[] { '\\', '/' }));
 
             //Check file validity
-            String fNameSelected = m_CT7DSPProgramFileName.Substring(m_CT7DSPProgramFileName.LastIndexOf('\\') + 1);
+            String fNameSelected = m_CT7DSPProgramFileName.Substring(m_CT7DSPProgramFileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
             // Only a file named exactly CT7_DSP.BIN is accepted. The comparison ignores case,
             // while the folder can be anywhere.
             if (fNameSelected.ToUpper() != "CT7_DSP.BIN")
@@ -763,6 +763,8 @@ namespace CT7
             // The serial port is disposed once the device is rebooting, so the link must be opened
             // again after the restart.
             Console.CT7Serial.Dispose();
+            // Mono's SerialPort raises no Disposed event: the handler is called here.
+            if (Type.GetType("Mono.Runtime") != null) Console.GetConsole().m_CT7Serial_Disposed(Console.CT7Serial, null);
             EnableUpdate(true);
 
         }

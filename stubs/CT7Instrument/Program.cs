@@ -82,6 +82,20 @@ namespace CT7Instrument
             return ((int)(basev + amp * Math.Sin(t / 5.0 + k) + m_Rnd.Next(-3, 4))).ToString();
         }
 
+        // RRAW;led;type;start;count: a 12-character head (tag, led, type, packet number in hex), then count
+        // samples of the sampled sine, 4 hex digits each (16-bit two's complement).
+        static void RawPacket(string[] f)
+        {
+            int led, type, start, count;
+            if (f.Length < 5 || !int.TryParse(f[1], out led) || !int.TryParse(f[2], out type) || !int.TryParse(f[3], out start)
+                || !int.TryParse(f[4], out count)) { Send("RRAWKO\n"); return; }
+            StringBuilder b = new StringBuilder("RRAW;" + led + ";" + type + ";" + (start / 60).ToString("X2") + ";");
+            double amp = (type == 0 ? 300 : 120) + 20 * led + m_Rnd.Next(-5, 6);
+            for (int j = start; j < start + count; j++)
+                b.Append(((short)(amp * Math.Sin(2 * Math.PI * j / 60.0))).ToString("X4").Substring(0, 4));
+            Send(b.Append("\n").ToString());
+        }
+
         static void Answer(string cmd)
         {
             if (cmd.Length < 4) { return; }
@@ -116,7 +130,9 @@ namespace CT7Instrument
                 case "GAUX": case "GAUY": Send(tag + ";" + string.Join(";", Fill(8, i => Live(500, 100, i))) + ";\n"); return;
                 case "SCHS": case "SLED": case "SILD": Send(tag + "OK\n"); return;
                 case "ASIS": m_Analysis = f.Length > 1 && f[1] == "1"; Send("ASISOK\n"); return;
-                case "RASI": case "RRAW": Send(tag + ";" + string.Join(";", Fill(Channels, i => Live(1000 + 200 * i, 300, i))) + ";\n"); return;
+                case "RRAW": RawPacket(f); return;
+                // a result: temperature, then a reflection and a dust value a channel, as the results grid's columns run
+                case "RASI": Send(tag + ";" + Live(250, 20, 2) + ";" + string.Join(";", Fill(2 * Channels, i => Live(1000 + 100 * i, 300, i))) + ";\n"); return;
                 case "RSTS": Send("RSTS;" + (f.Length > 1 ? f[1] : "0") + ";" + (m_Analysis ? "1" : "0") + ";" + Live(250, 20, 2) + ";\n"); return;
             }
             if (cmd.StartsWith("GCMS")) { string n = cmd.Substring(4, 2); string c; if (!m_Configs.TryGetValue(n, out c)) c = "Config" + n + ";" + string.Join(";", Fill(2 * Channels, i => "0")); Send("GCMS" + n + ";" + c + ";\n"); return; }
