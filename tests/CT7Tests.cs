@@ -219,4 +219,20 @@ public class CT7Tests : IClassFixture<CT7Connection>
         Answering(() => { for (int i = 0; i < 100 && !CT7.Console.CT7Connected; i++) Pump(100); });
         Assert.True(CT7.Console.CT7Connected);
     }
+
+    [Fact]
+    public void A_measure_configuration_sent_to_the_instrument_is_read_back_with_its_last_flag()
+    {
+        object panel = Get(typeof(CT7.Console), "m_MeasurementConfiguration");
+        DataGridView grid = (DataGridView)Get(panel, "m_MeasureCfgDGV");
+        Call(panel, "m_CT7UploadBtn_Click", null, EventArgs.Empty);
+        grid.Rows[5].Cells["NameCfg"].Value = "Sheet";
+        grid.Rows[5].Cells["WVL7D"].Value = true;
+        Call(panel, "m_CT7DownloadBtn_Click", null, EventArgs.Empty);
+        grid.Rows[5].Cells["NameCfg"].Value = "";
+        grid.Rows[5].Cells["WVL7D"].Value = false;
+        Call(panel, "m_CT7UploadBtn_Click", null, EventArgs.Empty);
+        Assert.Equal("Sheet", grid.Rows[5].Cells["NameCfg"].Value);
+        Assert.Equal(true, grid.Rows[5].Cells["WVL7D"].Value);
+    }
 }

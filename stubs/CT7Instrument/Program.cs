@@ -135,7 +135,7 @@ namespace CT7Instrument
                 case "RASI": Send(tag + ";" + Live(250, 20, 2) + ";" + string.Join(";", Fill(2 * Channels, i => Live(1000 + 100 * i, 300, i))) + ";\n"); return;
                 case "RSTS": Send("RSTS;" + (f.Length > 1 ? f[1] : "0") + ";" + (m_Analysis ? "1" : "0") + ";" + Live(250, 20, 2) + ";\n"); return;
             }
-            if (cmd.StartsWith("GCMS")) { string n = cmd.Substring(4, 2); string c; if (!m_Configs.TryGetValue(n, out c)) c = "Config" + n + ";" + string.Join(";", Fill(2 * Channels, i => "0")); Send("GCMS" + n + ";" + c + ";\n"); return; }
+            if (cmd.StartsWith("GCMS")) { string n = cmd.Substring(4, 2); string c; if (!m_Configs.TryGetValue(n, out c)) c = "Config" + n + ";" + string.Join(";", Fill(2 * Channels, i => "0")); Send("GCMS" + n + ";" + c + "\n"); return; }
             if (cmd.StartsWith("SCMS")) { string n = cmd.Substring(4, 2); m_Configs[n] = cmd.Substring(7); Send("SCMS" + n + "OK\n"); return; }
             if (cmd.StartsWith("SM")) { m_Analysis = true; Send(cmd.Substring(0, 5) + "OK\n"); return; }
             string key = tag.Substring(1);
