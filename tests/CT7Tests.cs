@@ -28,6 +28,12 @@ public class CT7Connection : IDisposable
         Registry.SetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7UpdateFolder", Folder);
         m_Console = new CT7.Console();
         m_Console.Show();
+        AwaitConnection();
+    }
+
+    // Lets the console's connection timer run until it has connected, for at most 10 s.
+    public static void AwaitConnection()
+    {
         for (int i = 0; i < 200 && !CT7.Console.CT7Connected; i++) { Application.DoEvents(); Thread.Sleep(50); }
     }
 
@@ -41,6 +47,8 @@ public class CT7Connection : IDisposable
 // CT7's jobs from its Console.
 public class CT7Tests : IClassFixture<CT7Connection>
 {
+    static object DeviceManagement { get { return Get(typeof(CT7.Console), "m_DeviceManagement"); } }
+
     static object Get(object o, string name)
     {
         Type t = o as Type ?? o.GetType();
@@ -74,7 +82,7 @@ public class CT7Tests : IClassFixture<CT7Connection>
     public void Connects_and_reads_the_channel_parameters_into_the_grid()
     {
         Assert.True(CT7.Console.CT7Connected);
-        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        object dm = DeviceManagement;
         Call(dm, "GetParams_Click", null, EventArgs.Empty);
         DataGridView grid = (DataGridView)Get(dm, "ChannelParametersDGV");
         Assert.Equal("130", grid.Rows[3].Cells[10].Value);   // RDCA: 100 + 10 a channel
@@ -84,7 +92,7 @@ public class CT7Tests : IClassFixture<CT7Connection>
     [Fact]
     public void Parameters_written_and_saved_to_memory_read_back_as_written()
     {
-        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        object dm = DeviceManagement;
         Call(dm, "GetParams_Click", null, EventArgs.Empty);
         DataGridView grid = (DataGridView)Get(dm, "ChannelParametersDGV");
         grid.Rows[2].Cells[10].Value = "7.5";
@@ -99,7 +107,7 @@ public class CT7Tests : IClassFixture<CT7Connection>
     [Fact]
     public void A_single_measurement_adds_a_row_of_results()
     {
-        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        object dm = DeviceManagement;
         DataGridView results = (DataGridView)Get(dm, "MeasureDGV");
         int rows = results.Rows.Count;
         Assert.True((bool)Call(dm, "Measure", 0, false));
@@ -109,7 +117,7 @@ public class CT7Tests : IClassFixture<CT7Connection>
     [Fact]
     public void A_continuous_measurement_adds_a_row_each_period_until_stopped()
     {
-        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        object dm = DeviceManagement;
         DataGridView results = (DataGridView)Get(dm, "MeasureDGV");
         ((ComboBox)Get(dm, "m_PeriodSelect")).SelectedIndex = 11;   // 0.5 s
         int rows = results.Rows.Count;
@@ -125,7 +133,7 @@ public class CT7Tests : IClassFixture<CT7Connection>
     [Fact]
     public void The_clock_set_on_the_instrument_is_read_back()
     {
-        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        object dm = DeviceManagement;
         Call(dm, "mGetCT7TimeBtn_Click", null, EventArgs.Empty);
         ((NumericUpDown)Get(dm, "m_TimeYearNum")).Value = 2030;
         ((NumericUpDown)Get(dm, "m_TimeMonthNum")).Value = 5;
@@ -198,7 +206,7 @@ public class CT7Tests : IClassFixture<CT7Connection>
     [Fact]
     public void The_raw_data_of_all_LEDs_is_drawn_in_graph_windows()
     {
-        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        object dm = DeviceManagement;
         Answering(() => Call(dm, "m_RAWallLEDcharts_Click", null, EventArgs.Empty));
         int graphs = 0;
         foreach (Form f in Application.OpenForms)
@@ -210,13 +218,13 @@ public class CT7Tests : IClassFixture<CT7Connection>
     public void A_firmware_file_is_uploaded_block_by_block_to_its_end()
     {
         File.WriteAllBytes(CT7Connection.Folder + "/CT7_DSP.BIN", new byte[1000]);
-        object dm = Get(typeof(CT7.Console), "m_DeviceManagement");
+        object dm = DeviceManagement;
         Answering(() => Call(dm, "m_UpdateCT7Soft_Click", null, EventArgs.Empty));
         ProgressBar progress = (ProgressBar)Get(dm, "m_ProgressBar");
         Assert.Equal(1000, progress.Maximum);
         Assert.Equal(1000, progress.Value);
         // the instrument restarts after an update, and the console opens its port again
-        Answering(() => { for (int i = 0; i < 100 && !CT7.Console.CT7Connected; i++) Pump(100); });
+        Answering(CT7Connection.AwaitConnection);
         Assert.True(CT7.Console.CT7Connected);
     }
 
