@@ -243,4 +243,20 @@ public class CT7Tests : IClassFixture<CT7Connection>
         Assert.Equal("Sheet", grid.Rows[5].Cells["NameCfg"].Value);
         Assert.Equal(true, grid.Rows[5].Cells["WVL7D"].Value);
     }
+
+    [Fact]
+    public void Device_management_fills_its_panel_and_keeps_its_splitter_when_it_repaints()
+    {
+        Call(Get(typeof(CT7.Console), "m_Console"), "m_DeviceManagementBtn_Click", null, EventArgs.Empty);
+        UserControl dm = (UserControl)DeviceManagement;
+        SplitContainer split = (SplitContainer)Get(dm, "splitContainer1");
+        Pump(200);
+        int distance = split.SplitterDistance;
+        dm.Refresh();
+        Pump(200);
+        Assert.Equal(dm.ClientSize, split.Size);
+        Assert.Equal(distance, split.SplitterDistance);
+        Assert.True(distance > 100 && split.Panel2.Height > 300, "splitter at " + distance);
+        Assert.True(split.Panel2.AutoScroll);
+    }
 }
