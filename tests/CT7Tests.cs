@@ -90,6 +90,38 @@ public class CT7Tests : IClassFixture<CT7Connection>
     }
 
     [Fact]
+    public void Check_for_updates_shows_the_callers_address_then_the_versions_on_the_download_page()
+    {
+        string page = CT7Connection.Folder + "/ct7-download.html";
+        File.WriteAllText(page, "<table>\n<tr><td>CT7 Console software version:02.01 (2025)</td></tr>\n<tr><td>CT7 DSP software version:02.10 (2024)</td></tr>\n"
+            + "<tr><td>CT7 OLED software version:01.09 (2023)</td></tr>\n<tr><td>CT7 User Manual revision:Rev. C</td></tr>\n</table>\n");
+        var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        free.Start();
+        int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+        free.Stop();
+        Process web = Process.Start(new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CT7Web.exe") + " " + port + " " + page)
+            { UseShellExecute = false, RedirectStandardOutput = true });
+        var shown = new System.Collections.Generic.List<string>();
+        // Reads each message box's text (Mono's MessageBoxForm keeps it in msgbox_text) and closes it with OK.
+        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
+        t.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.Modal && f.DialogResult == DialogResult.None) { shown.Add((string)Get(f, "msgbox_text")); f.DialogResult = DialogResult.OK; return; }
+        };
+        try
+        {
+            web.StandardOutput.ReadLine();
+            // Mono's WebRequest takes its proxy from http_proxy when it is first used in the process.
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
+            t.Start();
+            Call(Get(typeof(CT7.Console), "m_Console"), "m_testBtn_Click", null, EventArgs.Empty);
+        }
+        finally { t.Dispose(); Environment.SetEnvironmentVariable("http_proxy", null); if (!web.HasExited) web.Kill(); web.WaitForExit(); web.Dispose(); }
+        Assert.Equal(new[] { "127.0.0.1", "s_Console:02.01 (2025)\ns_DSP:02.10 (2024)\ns_OLED:01.09 (2023)\ns_Manual:Rev. C" }, shown);
+    }
+
+    [Fact]
     public void Parameters_written_and_saved_to_memory_read_back_as_written()
     {
         object dm = DeviceManagement;
