@@ -115,10 +115,12 @@ public class CT7Tests : IClassFixture<CT7Connection>
             // Mono's WebRequest takes its proxy from http_proxy when it is first used in the process.
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
             t.Start();
-            Call(Get(typeof(CT7.Console), "m_Console"), "m_testBtn_Click", null, EventArgs.Empty);
+            // three checks in a row: each closes its responses, or the third waits for a free connection
+            for (int i = 0; i < 3; i++) Call(Get(typeof(CT7.Console), "m_Console"), "m_testBtn_Click", null, EventArgs.Empty);
         }
         finally { t.Dispose(); Environment.SetEnvironmentVariable("http_proxy", null); if (!web.HasExited) web.Kill(); web.WaitForExit(); web.Dispose(); }
-        Assert.Equal(new[] { "127.0.0.1", "s_Console:02.01 (2025)\ns_DSP:02.10 (2024)\ns_OLED:01.09 (2023)\ns_Manual:Rev. C" }, shown);
+        Assert.Equal(3 * 2, shown.Count);
+        Assert.Equal(new[] { "127.0.0.1", "s_Console:02.01 (2025)\ns_DSP:02.10 (2024)\ns_OLED:01.09 (2023)\ns_Manual:Rev. C" }, shown.GetRange(4, 2));
     }
 
     [Fact]

@@ -875,6 +875,7 @@ namespace CT7
                 System.Net.WebResponse resp = wr.GetResponse();
                 StreamReader sr = new System.IO.StreamReader(resp.GetResponseStream());
                 string s = sr.ReadToEnd();
+                resp.Close();
                 // Takes 80 characters from the input tag onward. The value is read from after
                 // value=" up to two characters before "/>".
                 s = s.Substring(s.IndexOf("<input id=\"checkip\""), 80);
@@ -897,6 +898,7 @@ namespace CT7
                 StreamReader sr = new System.IO.StreamReader(resp.GetResponseStream());
                 string s, s_c, s_d, s_oled, s_man;
                 s = sr.ReadToEnd();
+                resp.Close();
                 // Each offset is the length of its label: ">CT7 Console software version:" is 30
                 // characters, the DSP label 26, the OLED label 27 and the manual label 26. The
                 // version values are the next 12 characters, and the manual revision the next 6.
