@@ -60,14 +60,14 @@ public class CT7Tests : IClassFixture<CT7Connection>
         return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
     }
 
-    // Runs a step that opens modal dialogs and answers each with its default button (OK, Open).
-    static void Answering(Action step)
+    // Runs a step that opens modal dialogs and answers each with its default button (OK, Open), after handing it to seen.
+    static void Answering(Action step, Action<Form> seen = null)
     {
         System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
         t.Tick += (s, e) =>
         {
             foreach (Form f in Application.OpenForms)
-                if (f.Modal) { if (f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.DialogResult = DialogResult.OK; return; }
+                if (f.Modal) { if (seen != null) seen(f); if (f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.DialogResult = DialogResult.OK; return; }
         };
         t.Start();
         try { step(); } finally { t.Dispose(); }
@@ -102,23 +102,17 @@ public class CT7Tests : IClassFixture<CT7Connection>
         Process web = Process.Start(new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CT7Web.exe") + " " + port + " " + page)
             { UseShellExecute = false, RedirectStandardOutput = true });
         var shown = new System.Collections.Generic.List<string>();
-        // Reads each message box's text (Mono's MessageBoxForm keeps it in msgbox_text) and closes it with OK.
-        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
-        t.Tick += (s, e) =>
-        {
-            foreach (Form f in Application.OpenForms)
-                if (f.Modal && f.DialogResult == DialogResult.None) { shown.Add((string)Get(f, "msgbox_text")); f.DialogResult = DialogResult.OK; return; }
-        };
         try
         {
             web.StandardOutput.ReadLine();
             // Mono's WebRequest takes its proxy from http_proxy when it is first used in the process.
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
-            t.Start();
-            // three checks in a row: each closes its responses, or the third waits for a free connection
-            for (int i = 0; i < 3; i++) Call(Get(typeof(CT7.Console), "m_Console"), "m_testBtn_Click", null, EventArgs.Empty);
+            // three checks in a row: each closes its responses, or the third waits for a free connection;
+            // Mono's MessageBoxForm keeps the text it shows in msgbox_text
+            Answering(() => { for (int i = 0; i < 3; i++) Call(Get(typeof(CT7.Console), "m_Console"), "m_testBtn_Click", null, EventArgs.Empty); },
+                f => shown.Add((string)Get(f, "msgbox_text")));
         }
-        finally { t.Dispose(); Environment.SetEnvironmentVariable("http_proxy", null); if (!web.HasExited) web.Kill(); web.WaitForExit(); web.Dispose(); }
+        finally { Environment.SetEnvironmentVariable("http_proxy", null); if (!web.HasExited) web.Kill(); web.WaitForExit(); web.Dispose(); }
         Assert.Equal(3 * 2, shown.Count);
         Assert.Equal(new[] { "127.0.0.1", "s_Console:02.01 (2025)\ns_DSP:02.10 (2024)\ns_OLED:01.09 (2023)\ns_Manual:Rev. C" }, shown.GetRange(4, 2));
     }
