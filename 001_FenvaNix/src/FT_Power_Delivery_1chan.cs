@@ -2137,6 +2137,10 @@ namespace FenvaNix
             {
                 value = 0x00000000;
             }
+            catch (System.ArgumentException)
+            {
+                value = 0x00000000;
+            }
             value = value & mask;
             SetEEPROMData(ref dataToWrite, eepromByte, value, mask, shift);
         }
@@ -2155,6 +2159,10 @@ namespace FenvaNix
                 value = Convert.ToUInt32(numeric, 16);
             }
             catch (System.FormatException)
+            {
+                value = 0x00000000;
+            }
+            catch (System.ArgumentException)
             {
                 value = 0x00000000;
             }
@@ -2178,6 +2186,10 @@ namespace FenvaNix
                 value = Convert.ToUInt32(numeric, 10);
             }
             catch (System.FormatException)
+            {
+                value = 0x00000000;
+            }
+            catch (System.ArgumentException)
             {
                 value = 0x00000000;
             }
