@@ -62,6 +62,7 @@ namespace FenvaNix
             {
                 if (ftdiDeviceList[i] != null)
                 {
+                    int listCount = deviceList.Count;
                     switch (ftdiDeviceList[i].Type)
                     {
                         case FTDI.FT_DEVICE.FT_DEVICE_BM:
@@ -180,7 +181,7 @@ namespace FenvaNix
 
                     if (!d2xx.IsOpen)
                     {
-                        deviceList.RemoveAt(i);
+                        deviceList.RemoveRange(listCount, deviceList.Count - listCount);
                     }
                     else
                     {
