@@ -59,7 +59,7 @@ namespace FenvaNix
         private ColumnHeader columnHeader1;
         private Button b_cycleport;
         /// <summary>
-        /// Second status label, written only by the port-cycling handler.
+        /// Second status label, written by the port-cycling handler and cleared by the timer tick.
         /// </summary>
         private ToolStripStatusLabel lbl_status;
         /// <summary>
@@ -124,15 +124,16 @@ namespace FenvaNix
 
         /// <summary>
         /// A device is taken for programming when its node is checked; node i maps to
-        /// deviceList[i]. test is set true for each checked device and reset on any non-zero
-        /// result, so it ends true only when the last checked device returned 0. For example, if A
-        /// fails and then B returns 0, the success text is still shown.
+        /// deviceList[i]. test is set true for each checked device until one fails and is reset on
+        /// any non-zero result, so it ends true only when every checked device returned 0. For
+        /// example, if A fails and then B returns 0, the success text is not shown.
         /// </summary>
         private void btProgram_Click(object sender, System.EventArgs e)
         {
             // A new ScanDevice is made for each click; none is kept on the form.
             ScanDevice fti = new ScanDevice(); // get scan device
             bool test = false;
+            bool failed = false;
 
             lblStatus.Text = "Programming Started";
             // Lets the status label repaint before the blocking device calls start.
@@ -142,7 +143,7 @@ namespace FenvaNix
             {
                 if (tv_DeviceTree.Nodes[i].Checked)
                 {
-                    test = true;
+                    test = !failed;
 
                     lblStatus.Text = String.Format("Programming {0}.", deviceList[i].DeviceTitle);
                     System.Windows.Forms.Application.DoEvents();
@@ -172,6 +173,7 @@ namespace FenvaNix
                             break;
                     }
                     test = false;
+                    failed = true;
 
                 }
 
@@ -461,6 +463,7 @@ namespace FenvaNix
         private void timerProgram_Tick(object sender, EventArgs e)
         {
             this.lblStatus.Text = "Ready.";
+            this.lbl_status.Text = "";
             this.timerProgram.Enabled = false;
         }
         #region Initialize Component
