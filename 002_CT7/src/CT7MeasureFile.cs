@@ -47,7 +47,7 @@ namespace CT7
         {
             m_Status = CT7MeasureFileStatus.NOT_INITIALISED;
 
-            m_MeasureFileName = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ResultFile", "");
+            m_MeasureFileName = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ResultFile", "") ?? "";
 
             m_MeasureFileDirectory = (string)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\CT7", "CT7ResultsFolder", "");
 
@@ -122,6 +122,7 @@ namespace CT7
                 // cancelling that dialog leaves the object closed.
                 if (!GetDataFileName())
                     return false;
+                bExist = new FileInfo(m_MeasureFileName).Exists;
             }
             try
             {
