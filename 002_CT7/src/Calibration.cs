@@ -88,9 +88,9 @@ namespace CT7
 			// "PCAL;progress;v0..v6" step line; the loop ends only on the exact reply "PCALOK\n",
 			// and every other reply is acknowledged by sending "\n".
 			while(str!="PCALOK\n")	{
-				// Substring(0,8) throws if a reply shorter than 8 characters arrives, so a short
-				// reply never reaches the protocol check below.
-				if(str.Substring(0,8)=="Progress")
+				// A reply shorter than 8 characters does not match here, so a short reply
+				// reaches the protocol check below.
+				if(str.StartsWith("Progress", StringComparison.Ordinal))
 				{
 					m_MeasureProgressBar.Value=Convert.ToInt32(str.Substring(9));
 					m_MeasureProgressBar.Refresh();
@@ -241,7 +241,7 @@ namespace CT7
 			// The loop ends only on the exact reply "PCADOK\n"; step lines must start with the
 			// "PCAD" tag.
 			while(str!="PCADOK\n")	{
-				if(str.Substring(0,8)=="Progress")
+				if(str.StartsWith("Progress", StringComparison.Ordinal))
 				{
 					m_MeasureProgressBar.Value=Convert.ToInt32(str.Substring(9));
 					m_MeasureProgressBar.Refresh();
