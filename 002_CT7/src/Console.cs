@@ -47,6 +47,7 @@ namespace CT7
             }
             m_FirstDisplayed = true;
 
+            bool argSELVERIXMode = m_SELVERIXMode;
             m_SELVERIXMode = true;
             m_SELVERIXTestMode = true;
             // Only the exact registry strings "SELVERIX" and "SELVERIXTest" turn the modes on. Any
@@ -64,7 +65,7 @@ namespace CT7
             }
             else
             {
-                m_SELVERIXMode = false;
+                m_SELVERIXMode = argSELVERIXMode;
                 m_SELVERIXTestMode = false;
                 Registry.SetValue(m_HKEY_CT7, "CT7ExecMode", "normal");
             }
@@ -496,7 +497,7 @@ namespace CT7
             // Runs on the serial port's own thread, not the UI thread. Text builds up across
             // events until the first newline arrives, so a reply split over several reads still
             // counts as one reply.
-            m_ReceivedFromCT7 += m_CT7Serial.ReadExisting();
+            lock (m_ReceivedLock) m_ReceivedFromCT7 += m_CT7Serial.ReadExisting();
             if (m_ReceivedFromCT7.IndexOf('\n', 0) >= 0)
             {
                 m_ReplyReceived = m_ReplyReceived = true;
@@ -566,6 +567,7 @@ namespace CT7
 
         public static bool CT7SR(string command, out string reply, int TimeOut)
         {
+            System.Threading.Timer TimeOutTimer = null;
             try
             {
                 // Pauses ResponseTimeout milliseconds (10 ms) before each exchange.
@@ -574,13 +576,13 @@ namespace CT7
                 Thread.Sleep(ResponseTimeout);
                 m_CT7Serial.DiscardInBuffer();
                 m_ReplyReceived = false;
-                m_ReceivedFromCT7 = "";
+                lock (m_ReceivedLock) m_ReceivedFromCT7 = "";
                 m_CT7SerialTimeout = 0;
                 TimerCallback TimerDelegate = new TimerCallback(m_Console.TimeOut_Tick);
                 // Thread-pool timer that bumps m_CT7SerialTimeout every 100 ms, starting at once.
                 // It is the only clock for the wait loop below, so it must be disposed on every
                 // exit path.
-                System.Threading.Timer TimeOutTimer = new System.Threading.Timer(TimerDelegate, null, 0, 100);
+                TimeOutTimer = new System.Threading.Timer(TimerDelegate, null, 0, 100);
                 if (command != "")
                 {
                     m_CT7Serial.Write(command);
@@ -612,6 +614,7 @@ namespace CT7
             }
             catch (Exception ex)
             {
+                TimeOutTimer?.Dispose();
                 m_CT7Connected = false;
                 m_CT7Opened = false;
                 m_Console.ConnectionChanged(false);
@@ -648,7 +651,7 @@ namespace CT7
             Thread.Sleep(ResponseTimeout);
             m_CT7Serial.DiscardInBuffer();
             m_ReplyReceived = false;
-            m_ReceivedFromCT7 = "";
+            lock (m_ReceivedLock) m_ReceivedFromCT7 = "";
             m_CT7SerialTimeout = 0;
             TimerCallback TimerDelegate = new TimerCallback(m_Console.TimeOut_Tick);
             System.Threading.Timer TimeOutTimer = new System.Threading.Timer(TimerDelegate, null, 0, 100);
@@ -872,10 +875,12 @@ namespace CT7
             try
             {
                 System.Net.WebRequest wr = System.Net.WebRequest.Create("http://showip.net/ ");
-                System.Net.WebResponse resp = wr.GetResponse();
-                StreamReader sr = new System.IO.StreamReader(resp.GetResponseStream());
-                string s = sr.ReadToEnd();
-                resp.Close();
+                string s;
+                using (System.Net.WebResponse resp = wr.GetResponse())
+                using (StreamReader sr = new System.IO.StreamReader(resp.GetResponseStream()))
+                {
+                    s = sr.ReadToEnd();
+                }
                 // Takes 80 characters from the input tag onward. The value is read from after
                 // value=" up to two characters before "/>".
                 s = s.Substring(s.IndexOf("<input id=\"checkip\""), 80);
@@ -894,11 +899,12 @@ namespace CT7
             try
             {
                 System.Net.WebRequest wr = System.Net.WebRequest.Create("http://www.vendor.example/CT7/ct7-download.html");
-                System.Net.WebResponse resp = wr.GetResponse();
-                StreamReader sr = new System.IO.StreamReader(resp.GetResponseStream());
                 string s, s_c, s_d, s_oled, s_man;
-                s = sr.ReadToEnd();
-                resp.Close();
+                using (System.Net.WebResponse resp = wr.GetResponse())
+                using (StreamReader sr = new System.IO.StreamReader(resp.GetResponseStream()))
+                {
+                    s = sr.ReadToEnd();
+                }
                 // Each offset is the length of its label: ">CT7 Console software version:" is 30
                 // characters, the DSP label 26, the OLED label 27 and the manual label 26. The
                 // version values are the next 12 characters, and the manual revision the next 6.
@@ -997,7 +1003,8 @@ namespace CT7
         static bool m_CT7Connected = false;
         static bool m_CT7Opened = false;
         static string[] m_ChannelNames;
-        static string m_ReceivedFromCT7 = "";
+        static volatile string m_ReceivedFromCT7 = "";
+        private static readonly object m_ReceivedLock = new object();
         static bool ConnectedToOled = false;
         public static bool m_SELVERIXMode = false;               // True if implemented in registry
         public static int m_CT7type = 0;
@@ -1010,8 +1017,8 @@ namespace CT7
         /// <summary>
         /// Shared between the timer thread that increments it and the waiting thread that reads it.
         /// </summary>
-        static int m_CT7SerialTimeout = 0;
-        private static bool m_ReplyReceived = false;
+        static volatile int m_CT7SerialTimeout = 0;
+        private static volatile bool m_ReplyReceived = false;
         public static bool m_CalibrationRDone = false;  // deprecated
         public static bool m_CalibrationDDone = false;  // deprecated
         private string[] CommandLineParameters;
