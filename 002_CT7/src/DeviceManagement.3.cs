@@ -242,7 +242,7 @@ namespace CT7
                 // rows or this throws.
                 for (int j = 0; j < 7; j++)
                 {
-                    m_CT7Params.Channels[j] = (string)m_ChannelNameDGV.Rows[j].Cells[1].Value;
+                    m_CT7Params.Channels[j] = System.Convert.ToString(m_ChannelNameDGV.Rows[j].Cells[1].Value);
                 }
                 m_DSPVerBtn_Click(null, null);
                 // This call resets the grid to defaults and then reads the device parameters, so
