@@ -64,6 +64,8 @@ namespace CT7
 				}
 
 				currentSection = "[]";
+				try
+				{
 				while ((myLine = sr.ReadLine()) != null)
 				{
 					// A header switches the section, and section names are compared in upper case.
@@ -172,9 +174,13 @@ tokens = myLine.Split(delimiterChars);
 							m_CT7Params.STSselect = (int)Convert.ToDecimal(tokens[1]);
 					}
 				}
+				}
+				finally
+				{
 				// The grids are filled only after the whole file is read, so sections may come in
 				// any order.
 				sr.Close();
+				}
 
 
 				ParamsToGrid(1, m_CT7Params.Rcal);
@@ -731,15 +737,15 @@ tokens = myLine.Split(delimiterChars);
 							else
 							{
 								// On the first pass the drive grows by a fixed step. When a
-								// reading is already near its target the step is 0.025 instead of
-								// 0.1.
-								if ((Table_Ref[maxRun, ch] > 0.7 * RefTarget) || (Table_Ref[maxRun, ch + 7] > Target * 0.75))
-								{
-									Table_delta[maxRun, ch] += deltaGain / 4.0;
-								}
-								else if ((Table_Ref[maxRun, ch] > 0.85 * RefTarget) || (Table_Ref[maxRun, ch + 7] > Target * 0.85))
+								// reading is already near its target the step is 0.025, or about
+								// 0.017 when closer still, instead of 0.1.
+								if ((Table_Ref[maxRun, ch] > 0.85 * RefTarget) || (Table_Ref[maxRun, ch + 7] > Target * 0.85))
 								{
 									Table_delta[maxRun, ch] += deltaGain / 6.0;
+								}
+								else if ((Table_Ref[maxRun, ch] > 0.7 * RefTarget) || (Table_Ref[maxRun, ch + 7] > Target * 0.75))
+								{
+									Table_delta[maxRun, ch] += deltaGain / 4.0;
 								}
 								else
 								{
@@ -815,7 +821,7 @@ tokens = myLine.Split(delimiterChars);
 
 					}
 					else
-						r0 = Table_Ref[maxRun, ch] / Target;
+						r0 = Table_Ref[maxRun, ch] / RefTarget;
 					// Example: a signal of 1500 against a Target of 2000 gives r0 = 0.75 and r2 =
 					// 0.3.
 					r1 = 0.4 * r0;
