@@ -32,7 +32,7 @@ namespace CT7
                 return false;
             }
 
-            Btemp = Convert.ToDouble(words[1]);
+            Btemp = Convert.ToDouble(words[1], CultureInfo.InvariantCulture);
 
             m_LEDTemp2Lbl.Text = Btemp.ToString() + "°C";
             m_CT7Params.Tbat = Btemp;
@@ -66,7 +66,7 @@ namespace CT7
                 return false;
             }
 
-            Bvolts = Convert.ToDouble(words[1]);
+            Bvolts = Convert.ToDouble(words[1], CultureInfo.InvariantCulture);
 
             m_BattVoltLbl.Text = Bvolts.ToString() + "V";
 
@@ -86,7 +86,7 @@ namespace CT7
 
             // GBST reply fields are percent, state text and voltage. The GBST voltage replaces the
             // VBAT one on the label and is the value stored in Vbat.
-            Bvadc = Convert.ToDouble(words[3]);
+            Bvadc = Convert.ToDouble(words[3], CultureInfo.InvariantCulture);
 
             m_BattStateLbl.Text = words[1] + "% " + words[2];
             m_BattVoltLbl.Text = Bvadc.ToString() + "V";
@@ -347,6 +347,7 @@ namespace CT7
 
             int s = 0;
             bool criterion_val = false;
+            bool writeFailed = false;
             // Each pass writes the gains, runs one analysis and corrects them. The loop stops
             // after col_IDR passes, or after a pass in which no wavelength was still active. That
             // last pass still writes the gains and runs an analysis.
@@ -362,8 +363,8 @@ namespace CT7
                         ChannelParametersDGV.Rows[nk].Cells[col_OPTI_X2].Value = m_D2[2, nk].ToString("0");
                 }
                 // Записываем данные на CT7
-                if ( !SetColumnOfParams(X1str, col_OPTI_X1)) return ;
-                if (!SetColumnOfParams(X2str, col_OPTI_X2)) return ;
+                if ( !SetColumnOfParams(X1str, col_OPTI_X1)) { writeFailed = true; break; }
+                if (!SetColumnOfParams(X2str, col_OPTI_X2)) { writeFailed = true; break; }
 
                 ChannelParametersDGV.Refresh();
                 m_AnalysisBtn_Click(null, null);
@@ -446,12 +447,12 @@ namespace CT7
                             {
                                 // On the first pass there is no earlier reading, so a fixed step
                                 // is used instead of the dB error. With integer division it is
-                                // ncorr1/3 = 2 when the level is above 70% of RefTarget, and
-                                // ncorr1 = 6 otherwise.
-                                if (m_V[1, nk] > 0.7 * RefTarget)
-                                    m_D2[1, nk] += ncorr1 / 3;
-                                else if (m_V[1, nk] > 0.9 * RefTarget)
+                                // ncorr1/6 = 1 above 90% of RefTarget, ncorr1/3 = 2 above 70%,
+                                // and ncorr1 = 6 otherwise.
+                                if (m_V[1, nk] > 0.9 * RefTarget)
                                     m_D2[1, nk] += ncorr1 / 6;
+                                else if (m_V[1, nk] > 0.7 * RefTarget)
+                                    m_D2[1, nk] += ncorr1 / 3;
                                 else
                                     m_D2[1, nk] += ncorr1;
 
@@ -472,11 +473,11 @@ namespace CT7
                             }
                             else
                             {
-                                if (m_V[2, nk] > 0.7 * Target)
-                                    m_D2[2, nk] += ncorr1 / 3;
+                                if (m_V[2, nk] > 0.9 * Target)
+                                    m_D2[2, nk] += ncorr1 / 6;
                                 else
-                                    if (m_V[2, nk] > 0.9 * Target)
-                                        m_D2[2, nk] += ncorr1 / 6;
+                                    if (m_V[2, nk] > 0.7 * Target)
+                                        m_D2[2, nk] += ncorr1 / 3;
                                     else
                                         m_D2[2, nk] += ncorr1;
                             }
@@ -571,6 +572,12 @@ namespace CT7
 
             m_MeasureConfig.m_MeasureCfgDGV.Refresh();
 
+
+            if (writeFailed)
+            {
+                MessageBox.Show(Console.ResMan().GetString("ErrorWritingParameters"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // Writes the final gains, reloads them from the device and runs one last analysis with
             // the full wavelength set.
