@@ -66,7 +66,7 @@ namespace CT7
                         // stored yet.
                         if ((log_file_path == null) || (log_file_path == "not found"))
                         {
-                            m_saveFileDialogParams.FileName = ct7_directory + "\\CT7_Log_" + m_MeasureFileName + ".csv";
+                            m_MeasureFileName = ct7_directory + "\\CT7_Log_" + m_MeasureFileName + ".csv";
                         }
                         else
                         {
@@ -271,8 +271,8 @@ namespace CT7
 
         /// <summary>
         /// Reads one packet of 60 samples of one type for one LED, starting at sample m_nstart.
-        /// Type 0 fills RRawData and type 1 fills SRawData. Start must be 0..4739, because 4740 +
-        /// 60 would pass the 4800-sample buffer. LED must be 0..7.
+        /// Type 0 fills RRawData and type 1 fills SRawData. Start must be 0..4740, because 4740 +
+        /// 60 fills the 4800-sample buffer exactly. LED must be 0..7.
         /// </summary>
         private bool m_ReadRawChannel(int m_Led, int m_Type, int m_nstart)
         {
@@ -280,7 +280,7 @@ namespace CT7
             string response, e_parameters;
             int n = 60;        //number interged //120 x 40 = 4800 max
             int ns = 4800; //number of samples
-            if (m_nstart >= (ns - n)) return false;
+            if (m_nstart > (ns - n)) return false;
             if (m_nstart < 0) return false;
             if (m_Type > 1 || m_Type < 0) return false;
             if (m_Led < 0 || m_Led > 7) return false;
@@ -381,7 +381,7 @@ namespace CT7
                 // While measuring, the device answers "Progress" plus a value from character 9 on.
                 // Each bare newline sent polls for the next reply, until a non-progress answer
                 // ends the loop. The value must fit the progress bar range.
-                while (CRLF.Substring(0, 8) == "Progress")
+                while (CRLF.StartsWith("Progress"))
                 {
                     m_ProgressBar.Value = Convert.ToInt32(CRLF.Substring(9));
                     m_ProgressBar.Refresh();
