@@ -141,12 +141,12 @@ namespace CT7
             int[]
                 chartsIndexD = new int[64];
          
-            if (ChartData[0]!= null)
+            if (ChartData[0]!= null && !ChartData[0].IsDisposed)
             {
                 ChartData[0].ClearPoints();
                 CreateChartsForSelectedDataR();
             }
-            if (ChartDataD[0] != null)
+            if (ChartDataD[0] != null && !ChartDataD[0].IsDisposed)
             {
                 ChartDataD[0].ClearPoints();
                 CreateChartsForSelectedDataD();
@@ -168,8 +168,9 @@ namespace CT7
                     + gridRow.Cells[7].Value.ToString() + "\t"
                     + gridRow.Cells[8].Value.ToString() + "\t"
                     + gridRow.Cells[9].Value.ToString() + "\t";
-                // Needs ChartData[0]; when the reflection window is absent, adding a point throws.
-                ChartData[0].updatechart(chartsIndex[0]++, Points, false);
+                // Needs ChartData[0]; when the reflection window is absent, the point is skipped.
+                if (ChartData[0] != null && !ChartData[0].IsDisposed)
+                    ChartData[0].updatechart(chartsIndex[0]++, Points, false);
             }
 
             i = 0;
@@ -188,7 +189,8 @@ namespace CT7
                    + gridRow.Cells[col_GDR].Value.ToString() + "\t"
                    + gridRow.Cells[col_IDR].Value.ToString() + "\t"
                    + gridRow.Cells[16].Value.ToString() + "\t";
-                ChartDataD[0].updatechart(chartsIndexD[0]++, Points, false);
+                if (ChartDataD[0] != null && !ChartDataD[0].IsDisposed)
+                    ChartDataD[0].updatechart(chartsIndexD[0]++, Points, false);
             }
         }
         /// <summary>
