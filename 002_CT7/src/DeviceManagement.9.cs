@@ -509,7 +509,7 @@ namespace CT7
 
             public void setChartNote(string s_ChartNote)
             {
-                this.chartMain.Annotations[1].Name = s_ChartNote;
+                ((TextAnnotation)this.chartMain.Annotations[1]).Text = s_ChartNote;
             }
 
             // s_data - chart data needed for analysis
@@ -635,6 +635,7 @@ namespace CT7
                             this.m_YAutoFlag = true;
                             start = chartMain.ChartAreas[0].AxisX.Minimum;
                             end = chartMain.ChartAreas[0].AxisX.Maximum;
+                            if (double.IsNaN(end)) end = chartMain.ChartAreas[0].AxisX.ScaleView.ViewMaximum;
                             if (start < end)
                                 if (m_YAutoFlag)
                                 {
@@ -782,6 +783,7 @@ namespace CT7
                 // The text is copied back even when the dialog is cancelled, so callers have to
                 // check the result before using it.
                 input = textBox.Text;
+                inputBox.Dispose();
                 return result;
             }
 
