@@ -1070,7 +1070,7 @@ namespace CT7
             // 
             resources.ApplyResources(this.m_TimeMonthNum, "m_TimeMonthNum");
             this.m_TimeMonthNum.Maximum = new decimal(new int[] {
-            col_DTcoef,
+            12,
             0,
             0,
             0});
