@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using System.Linq;
+using System.Globalization;
 using System.Resources;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Win32;
@@ -52,7 +53,7 @@ namespace CT7
                     for (int i = 0; i < 7; i++)
                     {
                         ChannelParametersDGV.Rows[i].Cells[col_Dcal].Value = datampattern[i + 1];
-                        m_CT7Params.Dcal[i] = System.Convert.ToDouble(datampattern[i + 1]);
+                        m_CT7Params.Dcal[i] = System.Convert.ToDouble(datampattern[i + 1], CultureInfo.InvariantCulture);
                     }
                     return true;
                 }
@@ -151,7 +152,7 @@ namespace CT7
                     for (int i = 0; i < 7; i++)
                     {
                         ChannelParametersDGV.Rows[i].Cells[3].Value = datampattern[i + 1];
-                        m_CT7Params.RTCoef[i] = System.Convert.ToDouble(datampattern[i + 1]);
+                        m_CT7Params.RTCoef[i] = System.Convert.ToDouble(datampattern[i + 1], CultureInfo.InvariantCulture);
                     }
                     return true;
                 }
@@ -177,8 +178,8 @@ namespace CT7
                         // RMOD returns 14 values: the seven R modulation values at fields 1..7,
                         // then the seven D values at fields 8..14.
                         ChannelParametersDGV.Rows[i].Cells[col_Dmodul].Value = datampattern[i + 8];
-                        m_CT7Params.RModul[i] = System.Convert.ToDouble(datampattern[i + 1]);
-                        m_CT7Params.DModul[i] = System.Convert.ToDouble(datampattern[i + 8]);
+                        m_CT7Params.RModul[i] = System.Convert.ToDouble(datampattern[i + 1], CultureInfo.InvariantCulture);
+                        m_CT7Params.DModul[i] = System.Convert.ToDouble(datampattern[i + 8], CultureInfo.InvariantCulture);
                     }
                     return true;
                 }
@@ -478,10 +479,10 @@ namespace CT7
                     else if (cell.Contains(","))
                     {
                         dot = cell.Replace(',', '.');
-                        // A comma decimal is rewritten with a dot and stored back as a double.
+                        // A comma decimal is rewritten with a dot and stored back as dot-decimal text.
                         // This keeps the command text free of an extra separator, since fields are
                         // split on ';'.
-                        ChannelParametersDGV.Rows[line].Cells[colmn].Value = System.Convert.ToDouble(dot);
+                        ChannelParametersDGV.Rows[line].Cells[colmn].Value = System.Convert.ToDouble(dot, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                     }
                 }
             }
