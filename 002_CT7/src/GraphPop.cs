@@ -148,6 +148,11 @@ namespace CT7
             min = tmax < tmin ? tmax : tmin;
             max = tmax < tmin ? tmin : tmax;
 
+            // Keeps the Y range at least 1 wide by raising max; the min box handler lowers min. Ymin
+            // is left to that handler, since GRefresh sets this box before the min box.
+            if( (max - min) < 1 )
+                max = min + 1;
+
             GProp.Ymax = max;
             m_simGraph.YCordRangeMin  = min;
             m_simGraph.YCordRangeMax = max;
