@@ -276,7 +276,8 @@ namespace CT7
                 if (SelectExistingConfigurationMeasureFile())
                 {
                     string Line;
-                    StreamReader SR = new StreamReader(m_MeasureConfigurationFileName);
+                    using (StreamReader SR = new StreamReader(m_MeasureConfigurationFileName))
+                    {
                     // Skips the header line that SelectExistingConfigurationMeasureFile already
                     // checked.
                     SR.ReadLine(); // Dummy read
@@ -315,6 +316,7 @@ namespace CT7
                     Registry.SetValue("HKEY_CURRENT_USER\\SOFTWARE\\CT7", "CT7MeasConfigFile", m_MeasureConfigurationFileName);
                     Registry.SetValue("HKEY_CURRENT_USER\\SOFTWARE\\CT7", "CT7ConfigFolder", m_MeasureConfigDirectory);
                     SR.Close();
+                    }
                     MeasureConfigSourceName.Text = m_MeasureConfigurationFileName;
                     m_ConfigListLoaded = true;
                 }
@@ -513,7 +515,7 @@ namespace CT7
                     // A good reply starts with the command and index followed by "OK". For index 7
                     // that is "SCMS07OK". The first mismatch stops the loop, so rows before it are
                     // already on the instrument and rows after it are not sent.
-                    if (ReceiveString.Substring(0, 8) != SendString.Substring(0, 6)+"OK")
+                    if (ReceiveString.Length < 8 || ReceiveString.Substring(0, 8) != SendString.Substring(0, 6)+"OK")
                     {
                         MessageBox.Show(Console.ResMan().GetString("ProtocolErrorMeasConfig"),
                             Console.ResMan().GetString("Error"),
