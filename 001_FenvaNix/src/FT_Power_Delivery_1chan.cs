@@ -2112,6 +2112,10 @@ namespace FenvaNix
                 {
                     value = 0x0000000F;
                 }
+                catch (System.ArgumentException)
+                {
+                    value = 0x0000000F;
+                }
             }
             // Masking keeps the write inside the nibble; without it a parsed value above 15 would
             // be ORed into the neighbouring field by SetEEPROMData.
