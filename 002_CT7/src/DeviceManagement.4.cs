@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 
 using System.Windows.Forms;
 namespace CT7
@@ -679,8 +680,8 @@ tokens = myLine.Split(delimiterChars);
 							else
 								offset = col_Dcal;
 
-							Table_Ref[maxRun, ch] = System.Convert.ToDouble(MeasureDGV.Rows[info - 1].Cells[offset + ch].Value);
-							Table_Ref[maxRun, ch + 7] = System.Convert.ToDouble(MeasureDGV.Rows[info].Cells[offset + ch].Value);
+							Table_Ref[maxRun, ch] = System.Convert.ToDouble(MeasureDGV.Rows[info - 1].Cells[offset + ch].Value, CultureInfo.InvariantCulture);
+							Table_Ref[maxRun, ch + 7] = System.Convert.ToDouble(MeasureDGV.Rows[info].Cells[offset + ch].Value, CultureInfo.InvariantCulture);
 
 							// The first pass stores baseline readings, and later passes store the
 							// current ones used in the proportional step.
@@ -1000,7 +1001,7 @@ tokens = myLine.Split(delimiterChars);
 			{
 				return false;
 			}
-			Dtemp = Convert.ToDouble(tokens[1]);
+			Dtemp = Convert.ToDouble(tokens[1], CultureInfo.InvariantCulture);
 			m_CT7TempNum.Text = Dtemp.ToString() + "°C";
 
 			m_CT7Params.TDet = Dtemp;
@@ -1028,7 +1029,7 @@ tokens = myLine.Split(delimiterChars);
 			{
 				return false;
 			}
-			Btemp = Convert.ToDouble(tokens[1]);
+			Btemp = Convert.ToDouble(tokens[1], CultureInfo.InvariantCulture);
 			m_LEDTempLbl.Text = Btemp.ToString() + "°C";
 
 			m_CT7Params.TLED = Btemp;
@@ -1056,7 +1057,7 @@ tokens = myLine.Split(delimiterChars);
 			{
 				return false;
 			}
-			Btemp = Convert.ToDouble(tokens[1]);
+			Btemp = Convert.ToDouble(tokens[1], CultureInfo.InvariantCulture);
 			m_LEDTemp2Lbl.Text = Btemp.ToString() + "°C";
 
 			m_CT7Params.TLED2 = Btemp;
@@ -1084,7 +1085,7 @@ tokens = myLine.Split(delimiterChars);
 			{
 				return false;
 			}
-			Btemp = Convert.ToDouble(tokens[1]);
+			Btemp = Convert.ToDouble(tokens[1], CultureInfo.InvariantCulture);
 			m_SrcTempLbl.Text = Btemp.ToString() + "°C";
 
 			m_CT7Params.TSRC = Btemp;

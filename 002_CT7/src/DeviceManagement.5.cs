@@ -386,8 +386,8 @@ namespace CT7
                         else
                             kol = 10;
 
-                        m_V[1, nk] = Convert.ToDouble(MeasureDGV.Rows[n3 - 1].Cells[kol + nk].Value);
-                        m_V[2, nk] = Convert.ToDouble(MeasureDGV.Rows[n3].Cells[kol + nk].Value);
+                        m_V[1, nk] = Convert.ToDouble(MeasureDGV.Rows[n3 - 1].Cells[kol + nk].Value, CultureInfo.InvariantCulture);
+                        m_V[2, nk] = Convert.ToDouble(MeasureDGV.Rows[n3].Cells[kol + nk].Value, CultureInfo.InvariantCulture);
 
                         if (1 == s)
                         {// если первый шаг

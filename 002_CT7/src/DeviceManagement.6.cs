@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing.Drawing2D;
 using System.Threading;
 using System.IO;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -847,8 +848,8 @@ namespace CT7
                     }
                     m_CalibDatesLbl.Text = m_CalibDatesLbl.Text + " / Dust: " + sd;
                     //[9] =  calib temp
-                    m_CT7Params.LastRcalibT = Convert.ToDouble(Parameters[9]);
-                    m_CT7Params.LastDcalibT = Convert.ToDouble(Parameters[col_Dcal]);
+                    m_CT7Params.LastRcalibT = Convert.ToDouble(Parameters[9], CultureInfo.InvariantCulture);
+                    m_CT7Params.LastDcalibT = Convert.ToDouble(Parameters[col_Dcal], CultureInfo.InvariantCulture);
                 }
             }
         }

@@ -552,14 +552,14 @@ namespace CT7
                         time = t0.Ticks * 1.0e-9;
                     }
                     catch { }
-                    chartMain.Series[0].Points.AddXY(Added, m_Ta * Convert.ToDouble(str[offset]) + m_Tb);
+                    chartMain.Series[0].Points.AddXY(Added, m_Ta * Convert.ToDouble(str[offset], CultureInfo.InvariantCulture) + m_Tb);
                     // The X label combines the running index with the raw timestamp text, for
                     // example "12. 2020-01-01 10:00:00".
                     chartMain.Series[0].Points[chartMain.Series[0].Points.Count - 1].AxisLabel = Added.ToString() + ". " + str[0];
                     for (int i = 1; i <= 7; i++)
                     {
                         if (str[i + offset] != "0")
-                            chartMain.Series[i].Points.AddXY(Added, Convert.ToDouble(str[i + offset]));
+                            chartMain.Series[i].Points.AddXY(Added, Convert.ToDouble(str[i + offset], CultureInfo.InvariantCulture));
                     }
                 }
                 int start =(int) chartMain.ChartAreas[0].AxisX.ScaleView.ViewMinimum + 1;

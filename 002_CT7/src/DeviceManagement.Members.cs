@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -85,7 +86,7 @@ namespace CT7
         {
             string[] f;
             if (!ReadColumn(cmd, col, out f)) return false;
-            for (int i = 0; i < 7; i++) values[i] = System.Convert.ToDouble(f[i + 1]);
+            for (int i = 0; i < 7; i++) values[i] = System.Convert.ToDouble(f[i + 1], CultureInfo.InvariantCulture);
             return true;
         }
 

@@ -457,7 +457,7 @@ namespace CT7
                     if (cell.Contains(","))
                     {
                         dot = cell.Replace(',', '.');
-                        ChannelParametersDGV.Rows[line].Cells[colmn].Value = System.Convert.ToDouble(dot);
+                        ChannelParametersDGV.Rows[line].Cells[colmn].Value = System.Convert.ToDouble(dot, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                     }
                 }
             }
