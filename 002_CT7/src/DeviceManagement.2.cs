@@ -985,7 +985,7 @@ namespace CT7
             {
                 // Only the reply prefix is checked, the rest of the reply is not used, and
                 // m_CT7TimeOK stays false.
-                if (Response.Substring(0, 4) != "G137")
+                if (!Response.StartsWith("G137"))
                 {
                     MessageBox.Show(Console.ResMan().GetString("ErrorWritingParameters"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
@@ -1002,7 +1002,7 @@ namespace CT7
             // or an unparsable date all leave it false, and a timeout shows no message.
             if (Console.CT7SendReceive(false, "GTIM\n", out Response, col_LEDdc))
             {
-                if (Response.Substring(0, 4) != "GTIM")
+                if (!Response.StartsWith("GTIM"))
                 {
                     MessageBox.Show(Console.ResMan().GetString("ErrorWritingParameters"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;

@@ -703,9 +703,8 @@ namespace CT7
             }
 
             // Replies starting with "Progress" carry the percent from character 9 on, and each
-            // "\n" asks for the next reply. A reply shorter than eight characters makes Substring
-            // throw. The value must lie within the bar's Minimum..Maximum.
-            while (buffer.Substring(0, 8) == "Progress")
+            // "\n" asks for the next reply. The value must lie within the bar's Minimum..Maximum.
+            while (buffer.StartsWith("Progress"))
             {
                 m_ProgressBar.Value = Convert.ToInt32(buffer.Substring(9));
                 m_ProgressBar.Refresh();

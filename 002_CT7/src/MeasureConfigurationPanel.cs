@@ -423,7 +423,7 @@ namespace CT7
                 {
                     // The reply must echo the request's first six characters. For index 5 that is
                     // "GCMS05"; anything else aborts the whole upload.
-                    if (SendString.Substring(0, 6) != ReceiveString.Substring(0, 6))
+                    if (!ReceiveString.StartsWith(SendString.Substring(0, 6)))
                     {
                         MessageBox.Show(Console.ResMan().GetString("ProtocolErrorMeasConfig"),
                             Console.ResMan().GetString("Error"),
