@@ -119,6 +119,13 @@ public class FenvaNixTests
 
         f.Scan();
         Assert.Equal("99", ((FT_PD_Chip)Select(f, "FT232HP")).Power_Delivery.Timer.srt);
+
+        // a cleared box is written as 0, and the rest of the image with it
+        ft = (FT_PD_Chip)Select(f, "FT232HP");
+        f.FT_PD(FT_Power_Delivery_1chan.isFTx232HP).tb_timer_srt.Text = "";
+        Click(f, ft, "btProgram");
+        f.Scan();
+        Assert.Equal("0", ((FT_PD_Chip)Select(f, "FT232HP")).Power_Delivery.Timer.srt);
     }
 
     [Fact]
