@@ -130,6 +130,18 @@ public class CT7Tests : IClassFixture<CT7Connection>
         Call(dm, "m_R_EEPROM_Btn_Click", null, EventArgs.Empty);
         Call(dm, "GetParams_Click", null, EventArgs.Empty);
         Assert.Equal("7.5", grid.Rows[2].Cells[10].Value);
+
+        // on a PC with comma decimals a typed comma is written as the same dot-decimal value
+        System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            grid.Rows[2].Cells[10].Value = "2,5";
+            Call(dm, "SetParams_Click", null, EventArgs.Empty);
+            Call(dm, "GetParams_Click", null, EventArgs.Empty);
+            Assert.Equal("2.5", grid.Rows[2].Cells[10].Value);
+        }
+        finally { Thread.CurrentThread.CurrentCulture = culture; }
     }
 
     [Fact]
@@ -240,6 +252,21 @@ public class CT7Tests : IClassFixture<CT7Connection>
         foreach (Form f in Application.OpenForms)
             if (f is CT7.GraphPop && f.Visible) graphs++;
         Assert.True(graphs > 0);
+    }
+
+    [Fact]
+    public void A_raw_readout_reaches_the_last_packet_of_the_buffer()
+    {
+        object dm = DeviceManagement;
+        // to the end of the 4800 samples from a start on a packet boundary: the last packet is 4740..4799
+        ((NumericUpDown)Get(dm, "m_StartNumbX")).Value = 4140;
+        ((NumericUpDown)Get(dm, "m_StopNumbX")).Value = 660;
+        ((ComboBox)Get(dm, "m_LEDCmbX")).SelectedIndex = 2;
+        ((ComboBox)Get(dm, "m_TypeCmbX")).SelectedIndex = 0;
+        Answering(() => Call(dm, "m_ReadRAW_Btn_Click", null, EventArgs.Empty));
+        // the instrument's raw samples are a sine of 60 samples: sample 4755 is its top
+        Assert.True(((short[,])Get(dm, "RRawData"))[2, 4755] > 0);
+        Assert.True(((short[,])Get(dm, "SRawData"))[2, 4755] > 0);
     }
 
     [Fact]
