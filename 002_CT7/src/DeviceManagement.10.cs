@@ -46,7 +46,7 @@ namespace CT7
                 this.Controls.Add(ChartControlBox);
                 // The box starts 150 px from the right edge and is anchored right, so it follows
                 // the edge when the form is resized.
-                ChartControlBox.Location = new Point(this.Width - 150, col_Dcal); ChartControlBox.Width = 120; ChartControlBox.Height = this.Height - 70;
+                ChartControlBox.Location = new Point(this.Width - 150, 10); ChartControlBox.Width = 120; ChartControlBox.Height = this.Height - 70;
                 ChartControlBox.Anchor = AnchorStyles.Top | AnchorStyles.Right; //keep box on the right when resized
 
                 this.Text = "CT7 Trend Chart";
@@ -81,7 +81,7 @@ namespace CT7
                 {   Button ChartBtn = new Button();
                     // Buttons are 25 px apart starting at 210, so the last one (k = 10) sits at y
                     // = 460, inside the 490 px box height.
-                    ChartBtn.Location = new Point(col_Dcal, (25) * k + 210); ChartBtn.Width = 96;
+                    ChartBtn.Location = new Point(10, (25) * k + 210); ChartBtn.Width = 96;
                     ChartBtn.Click += new EventHandler(ButtonClickOneEvent);
                     ChartBtn.Text = ChartItemList[k];
                     // Tag is the position in ctString, so reordering or inserting names there
@@ -101,7 +101,7 @@ namespace CT7
                 // myChartList goes out of range.
                 for (int k = 0; k < 7; k++) 
                 {   NumericUpDown upDownBox = new NumericUpDown();
-                    upDownBox.Location = new Point(48, (25) * k + col_LEDdc); upDownBox.Width = 68; 
+                    upDownBox.Location = new Point(48, (25) * k + 20); upDownBox.Width = 68; 
                     upDownBox.DecimalPlaces = 2;      //2 decimal places
                     upDownBox.Minimum = new decimal(-100000); upDownBox.Maximum = new decimal(100000);
                     // This gives names such as "m_TaNum" and "m_XslideNum".
@@ -128,7 +128,7 @@ namespace CT7
                     numberControls.Add(upDownBox);   //use list to track the boxes
 
                     Label myLabel = new Label();
-                    myLabel.Location = new Point(7, (25) * k + col_LEDdc);
+                    myLabel.Location = new Point(7, (25) * k + 20);
                     myLabel.Text = myChartList[k];
                     ChartControlBox.Controls.Add(myLabel);
                 }
@@ -148,7 +148,7 @@ namespace CT7
                 chartMain.Titles.Add(new System.Windows.Forms.DataVisualization.Charting.Title(chartTitle, Docking.Top, new Font("Verdana", 10, FontStyle.Bold), Color.DarkBlue));
                 legend1.Name = "Legend1";
                 chartMain.Legends.Add(legend1);
-                chartMain.Location = new Point(col_LEDdc, col_LEDdc);
+                chartMain.Location = new Point(20, 20);
                 chartMain.Name = "chartMain";
                 chartMain.ChartAreas[0].AxisX.MajorGrid.LineColor = Color.LightGray;
                 chartMain.ChartAreas[0].AxisY.MajorGrid.LineColor = Color.LightGray;

@@ -190,7 +190,7 @@ namespace CT7
 
             // The empty command sends nothing new and only waits for the device's next reply,
             // which must be "PCOLOK\n" once the display has been programmed.
-            if (!Console.CT7SendReceive(false, "", out Response, col_Dcal))
+            if (!Console.CT7SendReceive(false, "", out Response, 10))
             {
                 MessageBox.Show(Console.ResMan().GetString("TimeOutOledProg"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 m_ProgressBarLabel.Text = "              ";
@@ -228,10 +228,10 @@ namespace CT7
         private void DeviceManagement_Paint(object sender, PaintEventArgs e)
         {
             // This runs on every repaint and shifts the splitter by the gap between
-            // m_MeasureBtn.Location.Y and col_IDR. The distance stops changing only when that gap
+            // m_MeasureBtn.Location.Y and 15. The distance stops changing only when that gap
             // is zero.
             splitContainer1.SplitterDistance = splitContainer1.SplitterDistance
-                        + m_MeasureBtn.Location.Y - col_IDR;
+                        + m_MeasureBtn.Location.Y - 15;
         }
 
 
@@ -337,7 +337,7 @@ namespace CT7
          private void m_ModeUpdateOLEDtoSDK_Click(object sender, EventArgs e){   
   
              string response;
-             if (!Console.CT7SendReceive(false, "SLOU\n", out response, col_Dcal))
+             if (!Console.CT7SendReceive(false, "SLOU\n", out response, 10))
             {
                 MessageBox.Show(Console.ResMan().GetString("TimeOutRQOledUpdateMode"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
@@ -368,7 +368,7 @@ namespace CT7
 
 
             string response;
-            if (!Console.CT7SendReceive(false, "SLOU\n", out response, col_Dcal))
+            if (!Console.CT7SendReceive(false, "SLOU\n", out response, 10))
             {
                 MessageBox.Show(Console.ResMan().GetString("TimeOutRQOledUpdateMode"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
@@ -553,9 +553,9 @@ namespace CT7
                 // 42.
                 m_testProgressBar1.Value = (int)((100.0 / l) * i);
 
-                // Each deviation is integer-divided by col_Dcal. A failed measurement sets i to
+                // Each deviation is integer-divided by 10. A failed measurement sets i to
                 // 1000, which ends the loop.
-                if (!Measure(LineDeviation[i]/col_Dcal,true))
+                if (!Measure(LineDeviation[i]/10,true))
                     i = 1000;
 
             }
@@ -610,18 +610,17 @@ namespace CT7
 
                 // Only combined measurment? so issue only one time the measurement command
                 int Anfang, Ende;
-                // Combined mode runs i from 1 up to col_Dmodul; otherwise i runs from col_Dcal up
-                // to col_DTcal.
+                // Combined mode runs i from 1 up to 13; otherwise i runs from 10 up to 11.
                 if (m_AsisCombinedBox.Checked)
                 {
                     Anfang = 1;  // constant data, measure only one time
-                    Ende = col_Dmodul;
+                    Ende = 13;
 
                 }
                 else
                 {
-                    Anfang = col_Dcal; // measure for every analysis one time
-                    Ende = col_DTcal;
+                    Anfang = 10; // measure for every analysis one time
+                    Ende = 11;
                 }
 
 
@@ -645,11 +644,11 @@ namespace CT7
                     // 46.
                     m_testProgressBar1.Value = (int)((100 / 13.0) * i);
 
-                    // x = col_Dcal * i labels every row added during this pass.
-                    x = col_Dcal * i;
+                    // x = 10 * i labels every row added during this pass.
+                    x = 10 * i;
 
                     if (!Measure(i,m_AxisDisplayResultsCheck.Checked)) // make a measurement for certain calibration point
-                        x = col_Dcal * i;
+                        x = 10 * i;
 
 
 
@@ -675,7 +674,7 @@ namespace CT7
 
                                 // A timeout stops both timers, but the loops go on with the next
                                 // combination.
-                                if (!Console.CT7SendReceive(false, Parameters, out Response,col_Dcal))   // send command to CT7 for fast measurement
+                                if (!Console.CT7SendReceive(false, Parameters, out Response,10))   // send command to CT7 for fast measurement
                                 {
                                     MessageBox.Show(Console.ResMan().GetString("TimeoutMeasure"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                     m_MeasureTimer.Enabled = false;
@@ -946,7 +945,7 @@ namespace CT7
             "\n";
 
 
-            if (!Console.CT7SendReceive(false, CommandString, out Response, col_LEDdc))
+            if (!Console.CT7SendReceive(false, CommandString, out Response, 20))
             {
                 // If STIM gets no reply, a bare newline is sent as a second request; the error is
                 // shown only when that fails too.
@@ -1000,7 +999,7 @@ namespace CT7
 
             // m_CT7TimeOK was cleared first and is set only at the end. No reply, a wrong prefix
             // or an unparsable date all leave it false, and a timeout shows no message.
-            if (Console.CT7SendReceive(false, "GTIM\n", out Response, col_LEDdc))
+            if (Console.CT7SendReceive(false, "GTIM\n", out Response, 20))
             {
                 if (!Response.StartsWith("GTIM"))
                 {
@@ -1014,9 +1013,8 @@ namespace CT7
                     try
                     {
                         // The date text starts after the four-character "GTIM" prefix and is
-                        // col_DMC characters long. DateTime.Parse reads it with the current
-                        // culture.
-                        NowDSPtime = System.DateTime.Parse(Response.Substring(4, col_DMC));
+                        // 19 characters long. DateTime.Parse reads it with the current culture.
+                        NowDSPtime = System.DateTime.Parse(Response.Substring(4, 19));
                     }
                     catch
                     {

@@ -335,7 +335,7 @@ tokens = myLine.Split(delimiterChars);
 			m_FilterSelectBox.SelectedIndex = 1; // 10 Hz
 			m_RefPhaseFinebox.SelectedIndex = 4; // 45 Deg
 			m_RefPhaseCoarseBox.SelectedIndex = 0; // +
-			m_SigPhaseCoarseBox.SelectedIndex = col_Dcal;
+			m_SigPhaseCoarseBox.SelectedIndex = 10;
 			m_RefPhaseFinebox1.SelectedIndex = 0;
 			m_RefPhaseCoarseBox1.SelectedIndex = 0;
 			m_SigPhaseCoarseBox1.SelectedIndex = 0;
@@ -395,7 +395,7 @@ tokens = myLine.Split(delimiterChars);
 				tempdouble = -0.1 - 0.1 * index;
                 ChannelParametersDGV.Rows[index].Cells[col_Dmodul].Value = tempdouble.ToString();
                 
-				tempint = 100 + col_Dcal * index;
+				tempint = 100 + 10 * index;
                 ChannelParametersDGV.Rows[index].Cells[col_LEDdc].Value = tempint.ToString();
 
 				tempdouble = -4.1 - 0.1 * index;
@@ -459,8 +459,8 @@ tokens = myLine.Split(delimiterChars);
 			double r4;
 
 			// The second index holds the reference reading at ch and the signal reading at ch + 7,
-			// so col_IDR must be at least 14. The first index is the gain run 0..3.
-			double[,] DMTable = new double[4, col_IDR];
+			// so the size 15 must be at least 14. The first index is the gain run 0..3.
+			double[,] DMTable = new double[4, 15];
 			//			run    1:4
 
 			int maxRun;
@@ -468,11 +468,11 @@ tokens = myLine.Split(delimiterChars);
 			int lowGain;
 			int highGain;
 
-			double[,] Table_Ref = new double[4, col_IDR];
-			double[,] Table_delta = new double[4, col_IDR];
+			double[,] Table_Ref = new double[4, 15];
+			double[,] Table_delta = new double[4, 15];
 
-			bool[,] LoopMax = new bool[4, col_IDR];
-			bool[,] ChannelDone = new bool[4, col_IDR];
+			bool[,] LoopMax = new bool[4, 15];
+			bool[,] ChannelDone = new bool[4, 15];
 
 			bool[] ActiveChannel = new bool[7];
 			bool[] PassedChannel = new bool[7];
@@ -629,9 +629,9 @@ tokens = myLine.Split(delimiterChars);
 				Outerloop = 0;
 				bool TableChecker = false;
 
-				// Each gain run takes at most col_IDR passes. It stops early once every channel
+				// Each gain run takes at most 15 passes. It stops early once every channel
 				// has its reference or its signal done.
-				while ((Outerloop++ < col_IDR) && (!TableChecker))
+				while ((Outerloop++ < 15) && (!TableChecker))
 				{
 
 					TableChecker = true;
@@ -678,7 +678,7 @@ tokens = myLine.Split(delimiterChars);
 							if (ReflectanceChannel)
 								offset = 3;
 							else
-								offset = col_Dcal;
+								offset = 10;
 
 							Table_Ref[maxRun, ch] = System.Convert.ToDouble(MeasureDGV.Rows[info - 1].Cells[offset + ch].Value, CultureInfo.InvariantCulture);
 							Table_Ref[maxRun, ch + 7] = System.Convert.ToDouble(MeasureDGV.Rows[info].Cells[offset + ch].Value, CultureInfo.InvariantCulture);

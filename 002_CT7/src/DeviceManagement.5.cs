@@ -349,9 +349,9 @@ namespace CT7
             bool criterion_val = false;
             bool writeFailed = false;
             // Each pass writes the gains, runs one analysis and corrects them. The loop stops
-            // after col_IDR passes, or after a pass in which no wavelength was still active. That
+            // after 15 passes, or after a pass in which no wavelength was still active. That
             // last pass still writes the gains and runs an analysis.
-            while (s++ < col_IDR && !criterion_val)
+            while (s++ < 15 && !criterion_val)
             {
                 //Начинаем измерения. Устанавливаем рабочую комбинацию длин волн
                 criterion_val = true;
@@ -837,12 +837,11 @@ namespace CT7
         {
 
             bool allRowIsNotEmpty = true;
-            int Col_DTcoef = col_DTcoef;
 
             // Search for not initialized values in channel parameter table
             for (int ichannel = 0; ichannel < 7; ichannel++)
             {
-                if (string.IsNullOrEmpty(ChannelParametersDGV.Rows[ichannel].Cells[Col_DTcoef].FormattedValue.ToString()))
+                if (string.IsNullOrEmpty(ChannelParametersDGV.Rows[ichannel].Cells[col_DTcoef].FormattedValue.ToString()))
                     allRowIsNotEmpty = false;
             }
 
@@ -886,11 +885,11 @@ namespace CT7
         {
             // An extra column shows only when the master checkbox and its own source checkbox are
             // both checked.
-            MeasureDGV.Columns[col_IDS].Visible = m_ASISBattCheckBox.Checked && m_External_Battery_Chbox.Checked;
-            MeasureDGV.Columns[col_DNO].Visible = m_ASISBattCheckBox.Checked && m_External_LED_T_Chbox.Checked;
-            MeasureDGV.Columns[col_DMC].Visible = m_ASISBattCheckBox.Checked && m_External_LED_T_Chbox.Checked;
-            MeasureDGV.Columns[col_LEDdc].Visible = m_ASISBattCheckBox.Checked && m_External_LED_T_Chbox.Checked;
-            MeasureDGV.Columns[PARAM_lastColumn].Visible = m_ASISBattCheckBox.Checked && m_External_RH_Chbox.Checked;
+            MeasureDGV.Columns[17].Visible = m_ASISBattCheckBox.Checked && m_External_Battery_Chbox.Checked;
+            MeasureDGV.Columns[18].Visible = m_ASISBattCheckBox.Checked && m_External_LED_T_Chbox.Checked;
+            MeasureDGV.Columns[19].Visible = m_ASISBattCheckBox.Checked && m_External_LED_T_Chbox.Checked;
+            MeasureDGV.Columns[20].Visible = m_ASISBattCheckBox.Checked && m_External_LED_T_Chbox.Checked;
+            MeasureDGV.Columns[21].Visible = m_ASISBattCheckBox.Checked && m_External_RH_Chbox.Checked;
             MeasureDGV.Columns[22].Visible = m_ASISBattCheckBox.Checked && m_External_RH_Chbox.Checked;
             MeasureDGV.Columns[23].Visible = m_ASISBattCheckBox.Checked && m_External_T_A_Chbox.Checked;
             MeasureDGV.Columns[24].Visible = m_ASISBattCheckBox.Checked && m_External_T_A_Chbox.Checked;
@@ -908,12 +907,12 @@ namespace CT7
             MeasureDGV.Columns[36].Visible = m_ASISBattCheckBox.Checked && m_CT7_AUX_V_Chbox.Checked;
 
 
-            // Columns 3 up to col_Dcal follow the reflection checkbox, and col_Dcal up to col_IDS
+            // Columns 3 up to 10 follow the reflection checkbox, and 10 up to 17
             // follow the difference checkbox, whatever the master checkbox is.
-            for (int i = 3; i < col_Dcal; i++)
+            for (int i = 3; i < 10; i++)
                 MeasureDGV.Columns[i].Visible = m_ReflVisibleChbox.Checked;
 
-            for (int i = col_Dcal; i < col_IDS; i++)
+            for (int i = 10; i < 17; i++)
                 MeasureDGV.Columns[i].Visible = m_DIFFVisibleChbox.Checked;
 
         }

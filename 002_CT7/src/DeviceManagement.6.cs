@@ -302,10 +302,10 @@ namespace CT7
             {
                 for (j = 0; j < n; j++)
                 {
-                    // Each sample is 4 hex digits after col_DTcoef, so a packet covers 240
-                    // characters. Parsing with base 16 into Int16 keeps the sign, so "FFFF" reads
+                    // Each sample is 4 hex digits after the 12-character head, so a packet covers
+                    // 240 characters. Parsing with base 16 into Int16 keeps the sign, so "FFFF" reads
                     // as -1.
-                    string w = response.Substring(col_DTcoef + j * 4, 4);
+                    string w = response.Substring(12 + j * 4, 4);
                     try
                     {
                         RRawData[m_Led, m_nstart + j] = Convert.ToInt16(w, 16);
@@ -320,7 +320,7 @@ namespace CT7
             {
                 for (j = 0; j < n; j++)
                 {
-                    string s = response.Substring(col_DTcoef + j * 4, 4);
+                    string s = response.Substring(12 + j * 4, 4);
                     try
                     {
                         SRawData[m_Led, m_nstart + j] = Convert.ToInt16(s, 16);
@@ -849,7 +849,7 @@ namespace CT7
                     m_CalibDatesLbl.Text = m_CalibDatesLbl.Text + " / Dust: " + sd;
                     //[9] =  calib temp
                     m_CT7Params.LastRcalibT = Convert.ToDouble(Parameters[9], CultureInfo.InvariantCulture);
-                    m_CT7Params.LastDcalibT = Convert.ToDouble(Parameters[col_Dcal], CultureInfo.InvariantCulture);
+                    m_CT7Params.LastDcalibT = Convert.ToDouble(Parameters[10], CultureInfo.InvariantCulture);
                 }
             }
         }

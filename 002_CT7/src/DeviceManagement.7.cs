@@ -174,20 +174,20 @@ namespace CT7
             }
 
             i = 0;
-            // The dust pass stops on an empty column 0 instead. It takes fields 4 to 9 from the
-            // col_ named columns and the last one from column 16.
+            // The dust pass stops on an empty column 0 instead. It takes fields 4 to 9 from
+            // columns 10 to 15 and the last one from column 16.
             foreach (DataGridViewRow gridRow in MeasureDGV.Rows)
             {
                 if (gridRow.Cells[0].Value == null) break;
                 Points = gridRow.Cells[0].Value.ToString() + "\t" +
                    gridRow.Cells[1].Value.ToString() + "\t"
                    + gridRow.Cells[2].Value.ToString() + "\t"
-                   + gridRow.Cells[col_Dcal].Value.ToString() + "\t"
-                   + gridRow.Cells[col_DTcal].Value.ToString() + "\t"
-                   + gridRow.Cells[col_DTcoef].Value.ToString() + "\t"
-                   + gridRow.Cells[col_Dmodul].Value.ToString() + "\t"
-                   + gridRow.Cells[col_GDR].Value.ToString() + "\t"
-                   + gridRow.Cells[col_IDR].Value.ToString() + "\t"
+                   + gridRow.Cells[10].Value.ToString() + "\t"
+                   + gridRow.Cells[11].Value.ToString() + "\t"
+                   + gridRow.Cells[12].Value.ToString() + "\t"
+                   + gridRow.Cells[13].Value.ToString() + "\t"
+                   + gridRow.Cells[14].Value.ToString() + "\t"
+                   + gridRow.Cells[15].Value.ToString() + "\t"
                    + gridRow.Cells[16].Value.ToString() + "\t";
                 if (ChartDataD[0] != null && !ChartDataD[0].IsDisposed)
                     ChartDataD[0].updatechart(chartsIndexD[0]++, Points, false);
@@ -344,9 +344,8 @@ namespace CT7
 
         private void m_LEDpreset_cBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Combo position maps to a preset code, so the items must stay in this order. Index 10
-            // uses PARAM_lastColumn, and a code with no case in m_LEDsourcePresets gets the
-            // default table.
+            // Combo position maps to a preset code, so the items must stay in this order. A code
+            // with no case in m_LEDsourcePresets gets the default table.
             switch (m_LEDpreset_cBox.SelectedIndex)
             {
                 case -1: // non-selected
@@ -382,7 +381,7 @@ namespace CT7
                     m_LEDsourcePresets(31);
                       break;
                 case 10:
-                    m_LEDsourcePresets(PARAM_lastColumn);
+                    m_LEDsourcePresets(21);
                     break;
                 case 11:
                     m_LEDsourcePresets(5);
@@ -421,7 +420,7 @@ namespace CT7
                     LEDnm3 = { 300, 400, 500, 600, 700, 800, 900 };
             int[] LEDIndex =  { 0, 1, 2, 3, 4, 5, 6, 7 } ;
                 int[]
-                    LEDcur = { col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal };
+                    LEDcur = { 10, 10, 10, 10, 10, 10, 10, 10 };
 
                 switch (LEDsrcNum)
                 {
@@ -431,7 +430,7 @@ namespace CT7
                         break;
                     case 0:
                         LEDnm3 = new int[]{ 300, 400, 500, 600, 700, 800, 900};
-                        LEDcur = new int[]{ col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal};
+                        LEDcur = new int[]{ 10, 10, 10, 10, 10, 10, 10};
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 2:
@@ -457,64 +456,64 @@ namespace CT7
                         break;
                     case 21:
                         LEDnm3 = new int[] { 365, 404, 464, 522, 624, 760, 970 };
-                        LEDcur = new int[] { col_LEDdc, col_LEDdc, 50, 50, col_LEDdc, col_LEDdc, col_LEDdc};
+                        LEDcur = new int[] { 20, 20, 50, 50, 20, 20, 20};
                         LEDIndex = new int[] { 0, 1, 4, 5, 6, 2, 3, 7 };
                         break;
                     case 31:
                         LEDnm3 = new int[] { 325, 375, 468, 523, 660, 850, 940 };
-                        LEDcur = new int[] { 100, col_LEDdc, col_LEDdc, col_LEDdc, col_LEDdc, 50, col_LEDdc };
+                        LEDcur = new int[] { 100, 20, 20, 20, 20, 50, 20 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 41:
                         LEDnm3 = new int[] { 375, 411, 528, 620, 750, 850, 940 };
-                        LEDcur = new int[] { col_LEDdc, col_LEDdc, col_LEDdc, 50, 50, 50, 50 };
+                        LEDcur = new int[] { 20, 20, 20, 50, 50, 50, 50 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 51:
                         LEDnm3 = new int[] { 340, 411, 528, 620, 750, 850, 940 };
-                        LEDcur = new int[] { col_LEDdc, col_LEDdc, col_LEDdc, 50, 50, 50, 50 };
+                        LEDcur = new int[] { 20, 20, 20, 50, 50, 50, 50 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 61:
                         LEDnm3 = new int[] { 365, 420, 528, 625, 750, 850, 940 };
-                        LEDcur = new int[] { col_LEDdc, col_IDR, col_LEDdc, 50, 40, 50, 50};
+                        LEDcur = new int[] { 20, 15, 20, 50, 40, 50, 50};
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 71:
                         LEDnm3 = new int[] { 365, 411, 528, 625, 750, 850, 940 };
-                        LEDcur = new int[] { col_LEDdc, col_IDR, col_LEDdc, 50, 40, 50, 50 };
+                        LEDcur = new int[] { 20, 15, 20, 50, 40, 50, 50 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 81:
                         LEDnm3 = new int[] { 270, 325, 365, 430, 528, 590, 625 };
-                        LEDcur = new int[] { 100, 100, col_LEDdc, col_LEDdc, col_LEDdc, 70, 40 };
+                        LEDcur = new int[] { 100, 100, 20, 20, 20, 70, 40 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 91:
                         LEDnm3 = new int[] { 365, 420, 528, 625, 730, 850, 940 };
-                        LEDcur = new int[] { col_LEDdc, col_IDR, col_LEDdc, 40, 40, 50, 50 };
+                        LEDcur = new int[] { 20, 15, 20, 40, 40, 50, 50 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 101:
                         LEDnm3 = new int[] { 365, 411, 528, 625, 730, 850, 940 };
-                        LEDcur = new int[] { col_LEDdc, col_LEDdc, col_LEDdc, 40, 40, 50, 50 };
+                        LEDcur = new int[] { 20, 20, 20, 40, 40, 50, 50 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 111:
                         LEDnm3 = new int[] { 375, 420, 528, 660, 730, 860, 940 };
-                        LEDcur = new int[] { col_LEDdc, col_LEDdc, col_LEDdc, 40, 40, 50, 50 };
+                        LEDcur = new int[] { 20, 20, 20, 40, 40, 50, 50 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                     case 99:
                         LEDnm3 = new int[] { 255,  256, 257,    1023, 1024, 1025,  2999};
-                        LEDcur = new int[] { 0, col_Dcal,   col_LEDdc,    30,      40,      50,    60, 100 };
+                        LEDcur = new int[] { 0, 10,   20,    30,      40,      50,    60, 100 };
                         // Columns 4, 5 and 6 read sockets 7, 6 and 5. Socket 4 is only in the
                         // eighth entry, which is not copied.
                         LEDIndex = new int[] { 0, 1, 2, 3, 7, 6, 5, 4 };
         break;
                     default:
                         LEDnm3 = new int[] { 300, 400, 500, 600, 700, 800, 900 };
-                        LEDcur = new int[] { col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal, col_Dcal };
+                        LEDcur = new int[] { 10, 10, 10, 10, 10, 10, 10 };
                         LEDIndex = new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
                         break;
                 }

@@ -754,7 +754,7 @@ namespace CT7
                 inputBox.Text = stitle;
 
                 System.Windows.Forms.TextBox textBox = new TextBox();
-                textBox.Size = new System.Drawing.Size(size.Width - col_Dcal, 35);
+                textBox.Size = new System.Drawing.Size(size.Width - 10, 35);
                 textBox.Location = new Point(5, 5);
                 textBox.Text = input;
                 inputBox.Controls.Add(textBox);

@@ -66,7 +66,7 @@ namespace CT7
         /// </summary>
         private void m_GuessDNOBtn_Click(object sender, EventArgs e)
         {
-            int[] DColumns = { col_Dcal, col_DTcal, col_DTcoef, col_Dmodul, col_GDR, col_IDR, 16 };
+            int[] DColumns = { 10, 11, 12, 13, 14, 15, 16 };
             DataGridViewRow LastRow = null;
 
             foreach (DataGridViewRow gridRow in MeasureDGV.Rows)

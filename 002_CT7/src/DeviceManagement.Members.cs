@@ -179,8 +179,8 @@ namespace CT7
             string cmd = "SM" + point.ToString("000") + ";" + index.ToString("00") + ";" + config.Name;
             for (int ch = 0; ch < 7; ch++) cmd += config.Rx[ch] ? ";1" : ";0";
             for (int ch = 0; ch < 7; ch++) cmd += config.Sx[ch] ? ";1" : ";0";
-            if (!Console.CT7SendReceive(false, cmd + ";100\n", out response, col_Dcal)
-                || !Console.CT7SendReceive(false, "RASI;1;0;0;0;100\n", out response, col_Dcal))
+            if (!Console.CT7SendReceive(false, cmd + ";100\n", out response, 10)
+                || !Console.CT7SendReceive(false, "RASI;1;0;0;0;100\n", out response, 10))
             {
                 MessageBox.Show(Console.ResMan().GetString("TimeoutMeasure"), Console.ResMan().GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return false;

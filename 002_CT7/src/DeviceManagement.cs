@@ -514,9 +514,9 @@ namespace CT7
         private void m_FactInit_Btn_Click(object sender, EventArgs e)
         {
             string reply;
-            // col_LEDdc is passed as the extra argument of this overload of CT7SendReceive. The
+            // A timeout of 20 is passed as the extra argument of this overload of CT7SendReceive. The
             // reply is not checked here, nor for WEEP or REEP.
-            Console.CT7SendReceive(false, "WINI\n", out reply, col_LEDdc);
+            Console.CT7SendReceive(false, "WINI\n", out reply, 20);
 
             // The order matters: first the device is reset, then the defaults and PLL settings are
             // loaded and written, then the LED preset, then all channel parameters, and finally
@@ -543,13 +543,13 @@ namespace CT7
         private void m_W_EEPROM_Btn_Click(object sender, EventArgs e)
         {
             string reply;
-            Console.CT7SendReceive(false, "WEEP\n", out reply, col_LEDdc);
+            Console.CT7SendReceive(false, "WEEP\n", out reply, 20);
         }
 
         private void m_R_EEPROM_Btn_Click(object sender, EventArgs e)
         {
             string reply;
-            Console.CT7SendReceive(false, "REEP\n", out reply, col_LEDdc);
+            Console.CT7SendReceive(false, "REEP\n", out reply, 20);
         }
 
 
