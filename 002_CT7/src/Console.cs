@@ -500,7 +500,7 @@ namespace CT7
             lock (m_ReceivedLock) m_ReceivedFromCT7 += m_CT7Serial.ReadExisting();
             if (m_ReceivedFromCT7.IndexOf('\n', 0) >= 0)
             {
-                m_ReplyReceived = m_ReplyReceived = true;
+                m_ReplyReceived = true;
             }
         }
 
