@@ -325,8 +325,8 @@ namespace CT7
             {
                 sdigit[i] = GetDigitsFromString( (string)m_ChannelNameDGV.Rows[i].Cells[1].Value);
                 double value = Convert.ToDouble(sdigit[i]);
-                if (value < ((double)0)) value = (double)0;
-                if (value > ((double)3000)) value = (double)3000;
+                if (value < 0) value = 0;
+                if (value > 3000) value = 3000;
                 short svalue = (short)value;
                 sdigit[i] = svalue.ToString();
                 s[i] = sdigit[i] + "nm";
