@@ -141,8 +141,8 @@ namespace CT7
 
             double min, max;
             double tmin, tmax;
-            tmax = Convert.ToDouble(m_YminNum.Value);
-            tmin = Convert.ToDouble(m_YmaxNum.Value);
+            tmin = Convert.ToDouble(m_YminNum.Value);
+            tmax = Convert.ToDouble(m_YmaxNum.Value);
 
             // Sorting makes the result independent of which box holds the larger value.
             min = tmax < tmin ? tmax : tmin;
