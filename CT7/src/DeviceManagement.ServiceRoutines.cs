@@ -474,7 +474,7 @@ namespace CT7
                 // The batch passes the project path without extension, and scriptc is run from the
                 // program folder. "cmd /k" keeps the window open after scriptc ends so its output
                 // can be read.
-                w.WriteLine(scriptcPath + " \"" + scriptcProjektPath + "\"");
+                w.WriteLine("\"" + scriptcPath + "\" \"" + scriptcProjektPath + "\"");
                 w.WriteLine("cmd /k");  // keep console open
                 w.Close();
             }
